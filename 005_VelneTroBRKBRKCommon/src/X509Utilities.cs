@@ -8,7 +8,7 @@ namespace VelneTro.BRK.BRKCommon
 	using System.Net.Security;
 	using System.Security.Cryptography.X509Certificates;
 
-	internal class X509Utilities
+	public class X509Utilities
 	{
 		/// <summary>
 		/// A collection of hosts that a request should skip certificate validation on.
