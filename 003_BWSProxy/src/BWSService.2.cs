@@ -10,9 +10,6 @@ namespace BWSProxy {
     /// <remarks/>
     public partial class BWSService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
-        public event unassignWLANConfigsFromGroupCompletedEventHandler unassignWLANConfigsFromGroupCompleted;
-        
-        /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("AssignGroupsToGroupResponse", Namespace="http://ws.torrora.com/enterprise/admin", IsNullable=true)]
         public AssignGroupsToGroupResponse assignGroupsToGroup([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ws.torrora.com/enterprise/admin", IsNullable=true)] AssignGroupsToGroupRequest AssignGroupsToGroupRequest) {
@@ -494,39 +491,6 @@ namespace BWSProxy {
             // A null userState means overlapping calls of this operation cannot be told apart.
             this.createUserEmailProfilesAsync(CreateUserEmailProfilesRequest, null);
         }
-
-        /// <remarks/>
-        public event setUsersPIMSyncConfigsCompletedEventHandler setUsersPIMSyncConfigsCompleted;
-        
-        /// <remarks/>
-        public event setUsersResendITPolicyCompletedEventHandler setUsersResendITPolicyCompleted;
-        
-        /// <remarks/>
-        public event setUsersResendReconciledApplicationsCompletedEventHandler setUsersResendReconciledApplicationsCompleted;
-        
-        /// <remarks/>
-        public event setUsersResendServiceBooksCompletedEventHandler setUsersResendServiceBooksCompleted;
-        
-        /// <remarks/>
-        public event setUsersSendMessageCompletedEventHandler setUsersSendMessageCompleted;
-        
-        /// <remarks/>
-        public event setUsersServerCompletedEventHandler setUsersServerCompleted;
-        
-        /// <remarks/>
-        public event unassignGroupsFromGroupCompletedEventHandler unassignGroupsFromGroupCompleted;
-        
-        /// <remarks/>
-        public event unassignSWConfigsFromGroupCompletedEventHandler unassignSWConfigsFromGroupCompleted;
-        
-        /// <remarks/>
-        public event unassignSWConfigsFromUserCompletedEventHandler unassignSWConfigsFromUserCompleted;
-        
-        /// <remarks/>
-        public event unassignUsersFromGroupCompletedEventHandler unassignUsersFromGroupCompleted;
-        
-        /// <remarks/>
-        public event unassignVPNConfigsFromGroupCompletedEventHandler unassignVPNConfigsFromGroupCompleted;
     }
 }
 

@@ -31,16 +31,16 @@ namespace BWSProxy
         }
         
         private void OncreateUserEmailProfilesOperationCompleted(object arg) {
-            // The handler in k runs only when it is non-null. With no subscriber the result is
+            // The handler in createUserEmailProfilesCompleted runs only when it is non-null. With no subscriber the result is
             // dropped silently, including any Error, so a failed create goes unnoticed.
-            if ((this.k != null)) {
+            if ((this.createUserEmailProfilesCompleted != null)) {
                 // The cast holds because InvokeAsync always passes InvokeCompletedEventArgs to the
                 // callback given to it.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error and Cancelled are copied through unchanged. Reading the result
                 // from a completed-args object whose Error is set rethrows that error, so handlers
                 // should check Error first.
-                this.k(this, new createUserEmailProfilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createUserEmailProfilesCompleted(this, new createUserEmailProfilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -98,11 +98,11 @@ namespace BWSProxy
         }
         
         private void OncreateUsersOperationCompleted(object arg) {
-            // The createUsers result is delivered only while l is non-null. Otherwise the outcome,
+            // The createUsers result is delivered only while createUsersCompleted is non-null. Otherwise the outcome,
             // including any failure, is dropped.
-            if ((this.l != null)) {
+            if ((this.createUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.l(this, new createUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createUsersCompleted(this, new createUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -148,10 +148,10 @@ namespace BWSProxy
         }
         
         private void OndeleteGroupsOperationCompleted(object arg) {
-            // Without a subscriber in m, the delete outcome and any error are lost.
-            if ((this.m != null)) {
+            // Without a subscriber in deleteGroupsCompleted, the delete outcome and any error are lost.
+            if ((this.deleteGroupsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.m(this, new deleteGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteGroupsCompleted(this, new deleteGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -194,10 +194,10 @@ namespace BWSProxy
         }
         
         private void OndeleteUserEmailProfilesOperationCompleted(object arg) {
-            // Results are raised only when n is non-null; otherwise they are discarded.
-            if ((this.n != null)) {
+            // Results are raised only when deleteUserEmailProfilesCompleted is non-null; otherwise they are discarded.
+            if ((this.deleteUserEmailProfilesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.n(this, new deleteUserEmailProfilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteUserEmailProfilesCompleted(this, new deleteUserEmailProfilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -239,10 +239,10 @@ namespace BWSProxy
         }
         
         private void OndeleteUsersOperationCompleted(object arg) {
-            // Only a non-null o receives the delete result. Otherwise a failure is not reported.
-            if ((this.o != null)) {
+            // Only a non-null deleteUsersCompleted receives the delete result. Otherwise a failure is not reported.
+            if ((this.deleteUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.o(this, new deleteUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteUsersCompleted(this, new deleteUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -283,10 +283,10 @@ namespace BWSProxy
         }
         
         private void OndeleteUsersEmailStatsOperationCompleted(object arg) {
-            // The outcome is dropped when p has no subscriber.
-            if ((this.p != null)) {
+            // The outcome is dropped when deleteUsersEmailStatsCompleted has no subscriber.
+            if ((this.deleteUsersEmailStatsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p(this, new deleteUsersEmailStatsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteUsersEmailStatsCompleted(this, new deleteUsersEmailStatsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -331,10 +331,10 @@ namespace BWSProxy
         }
         
         private void OnechoOperationCompleted(object arg) {
-            // Without a subscriber in q, a failed echo produces no signal at all.
-            if ((this.q != null)) {
+            // Without a subscriber in echoCompleted, a failed echo produces no signal at all.
+            if ((this.echoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.q(this, new echoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.echoCompleted(this, new echoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -376,10 +376,10 @@ namespace BWSProxy
         }
         
         private void OngetBESHAPoolsOperationCompleted(object arg) {
-            // The pools result is raised only while r is non-null.
-            if ((this.r != null)) {
+            // The pools result is raised only while getBESHAPoolsCompleted is non-null.
+            if ((this.getBESHAPoolsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.r(this, new getBESHAPoolsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getBESHAPoolsCompleted(this, new getBESHAPoolsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -422,10 +422,10 @@ namespace BWSProxy
         }
         
         private void OngetCapabilityDefinitionsOperationCompleted(object arg) {
-            // The result is delivered only when s is non-null.
-            if ((this.s != null)) {
+            // The result is delivered only when getCapabilityDefinitionsCompleted is non-null.
+            if ((this.getCapabilityDefinitionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s(this, new getCapabilityDefinitionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCapabilityDefinitionsCompleted(this, new getCapabilityDefinitionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -467,10 +467,10 @@ namespace BWSProxy
         }
         
         private void OngetDeviceOSBundlesOperationCompleted(object arg) {
-            // Results are lost when t has no subscriber.
-            if ((this.t != null)) {
+            // Results are lost when getDeviceOSBundlesCompleted has no subscriber.
+            if ((this.getDeviceOSBundlesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t(this, new getDeviceOSBundlesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDeviceOSBundlesCompleted(this, new getDeviceOSBundlesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -512,10 +512,10 @@ namespace BWSProxy
         }
         
         private void OngetDevicesDetailOperationCompleted(object arg) {
-            // The result is raised only while u is non-null.
-            if ((this.u != null)) {
+            // The result is raised only while getDevicesDetailCompleted is non-null.
+            if ((this.getDevicesDetailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new getDevicesDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDevicesDetailCompleted(this, new getDevicesDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -557,10 +557,10 @@ namespace BWSProxy
         }
         
         private void OngetEmailProfilesOperationCompleted(object arg) {
-            // The result is delivered only when v is non-null.
-            if ((this.v != null)) {
+            // The result is delivered only when getEmailProfilesCompleted is non-null.
+            if ((this.getEmailProfilesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.v(this, new getEmailProfilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEmailProfilesCompleted(this, new getEmailProfilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -602,10 +602,10 @@ namespace BWSProxy
         }
         
         private void OngetGroupsOperationCompleted(object arg) {
-            // Results are dropped when w has no subscriber.
-            if ((this.w != null)) {
+            // Results are dropped when getGroupsCompleted has no subscriber.
+            if ((this.getGroupsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new getGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGroupsCompleted(this, new getGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -74,9 +74,9 @@ namespace BWSProxy {
             // built only if a subscriber exists. Results, Error, Cancelled and UserState are
             // forwarded unchanged, so a failed call reaches the handler through Error rather than
             // as a thrown exception.
-            if ((this.x != null)) {
+            if ((this.getGroupsDetailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new getGroupsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGroupsDetailCompleted(this, new getGroupsDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -122,9 +122,9 @@ namespace BWSProxy {
         /// invokeArgs.Error and are not thrown.
         /// </summary>
         private void OngetITPoliciesOperationCompleted(object arg) {
-            if ((this.y != null)) {
+            if ((this.getITPoliciesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new getITPoliciesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getITPoliciesCompleted(this, new getITPoliciesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -167,9 +167,9 @@ namespace BWSProxy {
         /// Completion arguments are built only when the checked field is non-null.
         /// </summary>
         private void OngetMailStoreUsersOperationCompleted(object arg) {
-            if ((this.z != null)) {
+            if ((this.getMailStoreUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new getMailStoreUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMailStoreUsersCompleted(this, new getMailStoreUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -211,9 +211,9 @@ namespace BWSProxy {
         /// Nothing is invoked when the checked field is null.
         /// </summary>
         private void OngetPolicyRuleDefinitionsOperationCompleted(object arg) {
-            if ((this.aa != null)) {
+            if ((this.getPolicyRuleDefinitionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new getPolicyRuleDefinitionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPolicyRuleDefinitionsCompleted(this, new getPolicyRuleDefinitionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -256,9 +256,9 @@ namespace BWSProxy {
         /// Nothing is invoked when the checked field is null.
         /// </summary>
         private void OngetRolesOperationCompleted(object arg) {
-            if ((this.ab != null)) {
+            if ((this.getRolesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new getRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRolesCompleted(this, new getRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -300,9 +300,9 @@ namespace BWSProxy {
         /// Nothing is invoked when the checked field is null.
         /// </summary>
         private void OngetRolesDetailOperationCompleted(object arg) {
-            if ((this.ac != null)) {
+            if ((this.getRolesDetailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new getRolesDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRolesDetailCompleted(this, new getRolesDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -344,9 +344,9 @@ namespace BWSProxy {
         /// Nothing is invoked when the checked field is null.
         /// </summary>
         private void OngetSWConfigApplicationsOperationCompleted(object arg) {
-            if ((this.ad != null)) {
+            if ((this.getSWConfigApplicationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new getSWConfigApplicationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSWConfigApplicationsCompleted(this, new getSWConfigApplicationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -388,9 +388,9 @@ namespace BWSProxy {
         /// Nothing is invoked when the checked field is null.
         /// </summary>
         private void OngetSWConfigsOperationCompleted(object arg) {
-            if ((this.ae != null)) {
+            if ((this.getSWConfigsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ae(this, new getSWConfigsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSWConfigsCompleted(this, new getSWConfigsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -432,9 +432,9 @@ namespace BWSProxy {
         /// Nothing is invoked when the checked field is null.
         /// </summary>
         private void OngetServersOperationCompleted(object arg) {
-            if ((this.af != null)) {
+            if ((this.getServersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.af(this, new getServersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getServersCompleted(this, new getServersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -476,9 +476,9 @@ namespace BWSProxy {
         /// Nothing is invoked when the checked field is null.
         /// </summary>
         private void OngetServersDetailOperationCompleted(object arg) {
-            if ((this.ag != null)) {
+            if ((this.getServersDetailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ag(this, new getServersDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getServersDetailCompleted(this, new getServersDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -520,9 +520,9 @@ namespace BWSProxy {
         /// Nothing is invoked when the checked field is null.
         /// </summary>
         private void OngetSystemInfoOperationCompleted(object arg) {
-            if ((this.ah != null)) {
+            if ((this.getSystemInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ah(this, new getSystemInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSystemInfoCompleted(this, new getSystemInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -564,9 +564,9 @@ namespace BWSProxy {
         /// Nothing is invoked when the checked field is null.
         /// </summary>
         private void OngetUserActivationsOperationCompleted(object arg) {
-            if ((this.ai != null)) {
+            if ((this.getUserActivationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ai(this, new getUserActivationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserActivationsCompleted(this, new getUserActivationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

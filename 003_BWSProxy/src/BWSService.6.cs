@@ -11,16 +11,16 @@ namespace BWSProxy {
         /// <summary>
         /// Runs when an asynchronous setGroupsSendMessage call finishes. The InvokeAsync machinery
         /// calls it through a SendOrPostCallback, so it normally runs on the thread or
-        /// synchronization context that started the call, not on a pool thread. If aw is null, the
+        /// synchronization context that started the call, not on a pool thread. If setGroupsSendMessageCompleted is null, the
         /// outcome is dropped without notice. That includes any error.
         /// </summary>
         private void OnsetGroupsSendMessageOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.setGroupsSendMessageCompleted != null)) {
                 // The argument is always the InvokeCompletedEventArgs built by the base class.
                 // Results, Error, Cancelled and UserState are copied across as they are. A server
                 // fault or transport failure therefore arrives in Error and is not thrown here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new setGroupsSendMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setGroupsSendMessageCompleted(this, new setGroupsSendMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -83,13 +83,13 @@ namespace BWSProxy {
         }
         
         /// <summary>
-        /// This forwards the completion to ax only when ax is non-null. Otherwise the result, and
+        /// This forwards the completion to setUsersActivationPasswordCompleted only when setUsersActivationPasswordCompleted is non-null. Otherwise the result, and
         /// any error it carries, is discarded.
         /// </summary>
         private void OnsetUsersActivationPasswordOperationCompleted(object arg) {
-            if ((this.ax != null)) {
+            if ((this.setUsersActivationPasswordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new setUsersActivationPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setUsersActivationPasswordCompleted(this, new setUsersActivationPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -141,13 +141,13 @@ namespace BWSProxy {
         }
         
         /// <summary>
-        /// An error travels inside the arguments passed to ay. If ay is null, the error is never
+        /// An error travels inside the arguments passed to setUsersAutoSignatureCompleted. If setUsersAutoSignatureCompleted is null, the error is never
         /// seen.
         /// </summary>
         private void OnsetUsersAutoSignatureOperationCompleted(object arg) {
-            if ((this.ay != null)) {
+            if ((this.setUsersAutoSignatureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new setUsersAutoSignatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setUsersAutoSignatureCompleted(this, new setUsersAutoSignatureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -195,12 +195,12 @@ namespace BWSProxy {
         }
         
         /// <summary>
-        /// Nothing is raised when az is null, so the outcome is lost in that case.
+        /// Nothing is raised when setUsersEmailFilterRulesCompleted is null, so the outcome is lost in that case.
         /// </summary>
         private void OnsetUsersEmailFilterRulesOperationCompleted(object arg) {
-            if ((this.az != null)) {
+            if ((this.setUsersEmailFilterRulesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new setUsersEmailFilterRulesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setUsersEmailFilterRulesCompleted(this, new setUsersEmailFilterRulesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -246,13 +246,13 @@ namespace BWSProxy {
         }
         
         /// <summary>
-        /// This forwards to ba only when ba is set. Errors arrive inside the arguments and are not
+        /// This forwards to setUsersFolderRedirectionCompleted only when setUsersFolderRedirectionCompleted is set. Errors arrive inside the arguments and are not
         /// thrown.
         /// </summary>
         private void OnsetUsersFolderRedirectionOperationCompleted(object arg) {
-            if ((this.ba != null)) {
+            if ((this.setUsersFolderRedirectionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new setUsersFolderRedirectionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setUsersFolderRedirectionCompleted(this, new setUsersFolderRedirectionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -298,12 +298,12 @@ namespace BWSProxy {
         }
         
         /// <summary>
-        /// If bb is null, the completion and any error are dropped.
+        /// If setUsersITPolicyCompleted is null, the completion and any error are dropped.
         /// </summary>
         private void OnsetUsersITPolicyOperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.setUsersITPolicyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new setUsersITPolicyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setUsersITPolicyCompleted(this, new setUsersITPolicyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,12 +349,12 @@ namespace BWSProxy {
         }
         
         /// <summary>
-        /// If bc is null, the completion and any error are dropped.
+        /// If setUsersPIMSyncConfigsCompleted is null, the completion and any error are dropped.
         /// </summary>
         private void OnsetUsersPIMSyncConfigsOperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.setUsersPIMSyncConfigsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new setUsersPIMSyncConfigsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setUsersPIMSyncConfigsCompleted(this, new setUsersPIMSyncConfigsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -400,12 +400,12 @@ namespace BWSProxy {
         }
         
         /// <summary>
-        /// If bd is null, the completion and any error are dropped.
+        /// If setUsersResendITPolicyCompleted is null, the completion and any error are dropped.
         /// </summary>
         private void OnsetUsersResendITPolicyOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.setUsersResendITPolicyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new setUsersResendITPolicyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setUsersResendITPolicyCompleted(this, new setUsersResendITPolicyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -451,12 +451,12 @@ namespace BWSProxy {
         }
         
         /// <summary>
-        /// If be is null, the completion and any error are dropped.
+        /// If setUsersResendReconciledApplicationsCompleted is null, the completion and any error are dropped.
         /// </summary>
         private void OnsetUsersResendReconciledApplicationsOperationCompleted(object arg) {
-            if ((this.be != null)) {
+            if ((this.setUsersResendReconciledApplicationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new setUsersResendReconciledApplicationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setUsersResendReconciledApplicationsCompleted(this, new setUsersResendReconciledApplicationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -502,12 +502,12 @@ namespace BWSProxy {
         }
         
         /// <summary>
-        /// If bf is null, the completion and any error are dropped.
+        /// If setUsersResendServiceBooksCompleted is null, the completion and any error are dropped.
         /// </summary>
         private void OnsetUsersResendServiceBooksOperationCompleted(object arg) {
-            if ((this.bf != null)) {
+            if ((this.setUsersResendServiceBooksCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new setUsersResendServiceBooksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setUsersResendServiceBooksCompleted(this, new setUsersResendServiceBooksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -553,12 +553,12 @@ namespace BWSProxy {
         }
         
         /// <summary>
-        /// If bg is null, the completion and any error are dropped.
+        /// If setUsersSendMessageCompleted is null, the completion and any error are dropped.
         /// </summary>
         private void OnsetUsersSendMessageOperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.setUsersSendMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new setUsersSendMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setUsersSendMessageCompleted(this, new setUsersSendMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -604,12 +604,12 @@ namespace BWSProxy {
         }
         
         /// <summary>
-        /// If bh is null, the completion and any error are dropped.
+        /// If setUsersServerCompleted is null, the completion and any error are dropped.
         /// </summary>
         private void OnsetUsersServerOperationCompleted(object arg) {
-            if ((this.bh != null)) {
+            if ((this.setUsersServerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new setUsersServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setUsersServerCompleted(this, new setUsersServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -625,6 +625,15 @@ namespace BWSProxy {
             // This returns null for a nil response. A fault is thrown by Invoke before this line
             // is reached.
             return ((UnassignGroupsFromGroupResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("UnassignUsersFromGroupResponse", Namespace="http://ws.torrora.com/enterprise/admin", IsNullable=true)]
+        public UnassignUsersFromGroupResponse unassignUsersFromGroup([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ws.torrora.com/enterprise/admin", IsNullable=true)] UnassignUsersFromGroupRequest UnassignUsersFromGroupRequest) {
+            object[] results = this.Invoke("unassignUsersFromGroup", new object[] {
+                        UnassignUsersFromGroupRequest});
+            return ((UnassignUsersFromGroupResponse)(results[0]));
         }
     }
 }
