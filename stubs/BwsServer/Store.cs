@@ -109,7 +109,7 @@ namespace BwsServer
                 {
                     returnStatus = Status(Success),
                     itPolicies = All("itPolicy").Where(p => Matches(A(p, "name"), r.name))
-                        .Select(p => new ITPolicy { policy = new ITPolicyInfo { uid = A(p, "uid"), name = A(p, "name") } }).ToArray()
+                        .Select(p => new ITPolicy { policy = new Policy { uid = A(p, "uid"), name = A(p, "name") } }).ToArray()
                 };
             }
         }
@@ -204,14 +204,16 @@ namespace BwsServer
         {
             lock (this.gate)
             {
+                // Its individual responses carry only the detail: a device not found has none.
                 GetDevicesDetailIndividualResponse[] answers = (r.devices ?? new Device[0]).Select(device =>
                 {
                     XElement d = All("user").SelectMany(u => u.Elements("device")).FirstOrDefault(e => device != null && A(e, "pin") == device.pin);
-                    return d == null
-                        ? new GetDevicesDetailIndividualResponse { returnStatus = Status(Invalid, "no such device") }
-                        : new GetDevicesDetailIndividualResponse { returnStatus = Status(Success), deviceDetail = ToDeviceDetail(d, r.loadServiceAttributes) };
+                    return new GetDevicesDetailIndividualResponse { deviceDetail = d == null ? null : ToDeviceDetail(d, r.loadServiceAttributes) };
                 }).ToArray();
-                return new GetDevicesDetailResponse { returnStatus = Overall(answers.Select(a => a.returnStatus)), individualResponses = answers };
+                return new GetDevicesDetailResponse
+                {
+                    returnStatus = Overall(answers.Select(a => Status(a.deviceDetail == null ? Invalid : Success))), individualResponses = answers
+                };
             }
         }
 
@@ -390,13 +392,13 @@ namespace BwsServer
                 string policy = this.Name("itPolicy", A(d, "itPolicy"));
                 detail.serviceAttributes = new DeviceServiceAttributes
                 {
-                    policyServiceAttributes = Fill(new DevicePolicyServiceAttributes
+                    policyServiceAttributes = Fill(new PolicyServiceAttributes
                     {
                         itPolicyName = policy,
                         itPolicyNameOnDevice = A(d, "dateReceived") == null ? null : policy,
                         status = Flags<DevicePolicyStatusType>(A(d, "policyStatus"))
                     }, d),
-                    emailServiceAttributes = Fill(new DeviceEmailServiceAttributes { lastAction = Flags<DeviceLastActionType>(A(d, "lastAction")) }, d)
+                    emailServiceAttributes = Fill(new EmailServiceAttributes { lastAction = Flags<DeviceLastActionType>(A(d, "lastAction")) }, d)
                 };
             }
             return detail;
