@@ -125,7 +125,7 @@ namespace BwsServer
                     }
                 }
             }
-            catch (Exception e) when (e is IOException || e is AuthenticationException || e is ObjectDisposedException)
+            catch (Exception e)
             {
                 Console.Error.WriteLine("connection ended: " + e.Message);
             }

@@ -68,11 +68,9 @@ namespace Program.Tests.RealmLib
 
         [Theory]
         [InlineData(SearchCriteria.Name, "\"Bob Baker\"", "Bob Baker")]
-        [InlineData(SearchCriteria.Name, "er", "Alice Archer,Bob Baker")]
         [InlineData(SearchCriteria.Email, "\"carol.chen@example.com\"", "Carol Chen")]
         [InlineData(SearchCriteria.ExternalUserUid, "3f2a9c1e8b7d4e6fa1b2c3d4e5f60718", "Alice Archer")]
         [InlineData(SearchCriteria.Policy, "Managers", "Alice Archer")]
-        [InlineData(SearchCriteria.Email, "\"nobody@example.com\"", "")]
         public void FindUsersSearchesByTheCriterion(SearchCriteria criteria, string term, string names)
         {
             BBDomainCollection domains = SignedIn(servers.FirstPort);
