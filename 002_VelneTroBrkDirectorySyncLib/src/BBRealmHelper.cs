@@ -111,7 +111,7 @@ namespace VelneTro.Brk.DirectorySyncLib
             // An empty display-name search with uint.MaxValue as the limit asks for every user in
             // the domain. A null result means the call failed, which is different from an empty
             // domain.
-            ICollection<FindUserResult> userCollection = domain.FindUsers(SearchCriteria.DisplayName, string.Empty, uint.MaxValue);
+            ICollection<FindUserResult> userCollection = domain.FindUsers(SearchCriteria.Name, string.Empty, uint.MaxValue);
 
             if (userCollection == null)
             {
@@ -415,18 +415,17 @@ namespace VelneTro.Brk.DirectorySyncLib
             {
                 Logger.Debug("Searching for user in [{0}] by external UID [{1}]", domain.Name, memberToFind.ObjectGuid);
 
-                // If we flagged for cache on boot-strap, then do in-memory match by email address
+                // If we flagged for cache on boot-strap, then do in-memory match by external UID
                 if (this.BBUsersCached(domain.Name))
                 {
-                    // We're matching email here as this is the only unique identifier apart from UID
-                    userCollection = this.GetFindUserCache(domain.Name).FindUserByEmail(memberToFind.Email);
+                    userCollection = this.GetFindUserCache(domain.Name).FindUserByExternalUid(memberToFind.ObjectGuid);
                 }
                 else
                 {
                     string quotedObjectGuid = memberToFind.ObjectGuid;
                     // A limit of 2 is enough to tell "one match" from "several matches", which is
                     // all FindUser needs.
-                    userCollection = domain.FindUsers(SearchCriteria.ExternalUid, quotedObjectGuid, 2);
+                    userCollection = domain.FindUsers(SearchCriteria.ExternalUserUid, quotedObjectGuid, 2);
                 }
             }
             else
@@ -494,7 +493,7 @@ namespace VelneTro.Brk.DirectorySyncLib
                 {
                     string quotedDisplayName = 
                         string.Format(CultureInfo.InvariantCulture, "\"{0}\"", memberToFind.DisplayName);
-                    searchResults = domain.FindUsers(SearchCriteria.DisplayName, quotedDisplayName, 10);
+                    searchResults = domain.FindUsers(SearchCriteria.Name, quotedDisplayName, 10);
                 }
 
                 // Display names are not unique, so display-name hits are kept only when their AD
@@ -731,7 +730,7 @@ namespace VelneTro.Brk.DirectorySyncLib
                 // least one user comes back, so a failed or empty fetch leaves the domain
                 // uncached, later lookups go to the server, and a later call will try to cache
                 // again.
-                ICollection<FindUserResult> userCollection = domain.FindUsers(SearchCriteria.DisplayName, string.Empty, uint.MaxValue);
+                ICollection<FindUserResult> userCollection = domain.FindUsers(SearchCriteria.Name, string.Empty, uint.MaxValue);
 
                 if (userCollection != null && userCollection.Count > 0)
                 {

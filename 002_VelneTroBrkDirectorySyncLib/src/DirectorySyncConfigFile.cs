@@ -220,7 +220,7 @@ namespace VelneTro.Brk.DirectorySyncLib
 
         /// <summary>
         /// Gets or sets the domain used to log on to BBDomains.
-        /// Used with AuthType.DomainAccount
+        /// Used with AuthType.ActiveDirectory
         /// </summary>
         /// <returns>Returns the domain along with username to be logged in with.</returns>
         public string LogOnDomain
@@ -270,11 +270,11 @@ namespace VelneTro.Brk.DirectorySyncLib
                 {
                     // A BlackBerry account needs only user name and password; a domain account
                     // also needs a logon domain. Any other AuthType value leaves this false.
-                    if (AuthType.BBAccount == AuthType)
+                    if (AuthType.Bas == AuthType)
                     {
                         configured = true;
                     }
-                    else if (AuthType.DomainAccount == AuthType
+                    else if (AuthType.ActiveDirectory == AuthType
                         && !string.IsNullOrEmpty(LogOnDomain))
                     {
                         configured = true;
