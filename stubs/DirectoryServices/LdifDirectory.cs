@@ -61,6 +61,8 @@ namespace System.DirectoryServices
         private static string loadedFile;
         private static DateTime loadedTime;
         private static List<LdifEntry> entries;
+        private static Dictionary<string, LdifEntry> byKey;
+        private static List<LdifEntry> domainRoots;
 
         public static string FileName
         {
@@ -85,6 +87,10 @@ namespace System.DirectoryServices
                     if (entries == null || file != loadedFile || time != loadedTime)
                     {
                         entries = Parse(File.ReadAllLines(file));
+                        byKey = new Dictionary<string, LdifEntry>();
+                        foreach (var e in entries)
+                            byKey[e.Key] = e;
+                        domainRoots = entries.Where(e => e.ClassName == "domainDNS").ToList();
                         loadedFile = file;
                         loadedTime = time;
                     }
@@ -232,7 +238,7 @@ namespace System.DirectoryServices
                 }
             }
 
-            var domains = all.Where(e => e.ClassName == "domainDNS").ToList();
+            var domains = domainRoots;
             if (!string.IsNullOrEmpty(server))
             {
                 string host = server.Split(':')[0];
@@ -250,8 +256,7 @@ namespace System.DirectoryServices
             }
             else
             {
-                string key = Key(dn);
-                entry = all.FirstOrDefault(e => e.Key == key);
+                byKey.TryGetValue(Key(dn), out entry);
                 domain = domains.FirstOrDefault(d => entry != null && IsUnder(entry, d)) ?? domains[0];
                 if (entry == null || !IsUnder(entry, domain))
                     throw new COMException("There is no such object on the server.", NoSuchObject);
