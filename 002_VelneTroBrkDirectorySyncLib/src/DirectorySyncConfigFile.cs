@@ -472,8 +472,9 @@ namespace VelneTro.Brk.DirectorySyncLib
         /// </summary>
         public void SaveChanges()
         {
-            // Modified mode writes only sections that changed.
-            config.Save(ConfigurationSaveMode.Modified);
+            // Full mode writes every section whole (Modified mode, under Mono, drops the sections and
+            // collections that did not change).
+            config.Save(ConfigurationSaveMode.Full);
 
             // refresh sections to make sure these are read back again
             ConfigurationManager.RefreshSection(RealmConfig);

@@ -46,9 +46,9 @@ namespace VelneTro.Brk.DirectorySyncLib
             // A missing port reads back as -1, so callers must treat any non-positive value as
             // "not configured".
             get { return this["ldapPort"] == null ? -1 : (int)this["ldapPort"]; }
-            // Zero and negative values are stored as null, so after the assignment the getter
-            // returns -1 rather than the value passed in.
-            set { if (value > 0) this["ldapPort"] = value; else this["ldapPort"] = null; }
+            // Zero and negative values are stored as 0 ("not set"), which the next load reads
+            // back (a null is written as an empty attribute, which the load rejects).
+            set { this["ldapPort"] = value > 0 ? value : 0; }
         }
 
         /// <summary>

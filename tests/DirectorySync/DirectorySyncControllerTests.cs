@@ -132,5 +132,84 @@ namespace Program.Tests.DirectorySync
                 Assert.Equal(new[] { signedIn.ToString(), "0" }, result);
             }
         }
+        /// <summary>
+        /// Each provider saved as its dialog saves it; after each save a new controller reads the
+        /// whole file back: the settings saved and everything else.
+        /// </summary>
+        [Fact]
+        public void SaveChanges_EachProvider_LeavesAConfigTheNextStartReadsWhole()
+        {
+            using (var sandbox = new SyncSandbox())
+            {
+                string start = sandbox.Call(Settings);
+                string port = start.Split(new[] { "Domain1:127.0.0.1:" }, StringSplitOptions.None)[1].Split(' ')[0];
+
+                sandbox.Call(c =>
+                {
+                    ILdapConfigProvider ldap = c.LdapConfigProvider;
+                    ldap.LdapAutoDiscover = true;
+                    ldap.LdapServer = string.Empty;
+                    ldap.LdapPort = 0;
+                    ldap.LdapMaxResults = 50;
+                    ldap.LdapAutoGroupSearch = false;
+                    ldap.SaveChanges();
+                    return 0;
+                });
+                string expected = start.Replace("ldap False example.com 389 DC=example,DC=com 1000 True", "ldap True  0 DC=example,DC=com 50 False");
+                Assert.Equal(expected, sandbox.Call(Settings));
+
+                sandbox.Call(c =>
+                {
+                    IRealmConfigProvider realm = c.RealmConfigProvider;
+                    int domainPort = realm.Domains.Single().Port;
+                    realm.AuthType = VelneTro.Brk.RealmLib.AuthType.Bas;
+                    realm.UserName = "admin";
+                    realm.Password = "Admin-Pass1";
+                    realm.ClearDomains();
+                    realm.AddDomain(new BBDomainSettings("Domain1", "127.0.0.1", domainPort));
+                    realm.AddDomain(new BBDomainSettings("Domain2", "localhost", 0));
+                    c.GroupMappingProvider.IsProvisioningEnabled = true;
+                    c.GroupMappingProvider.IsDeprovisioningEnabled = true;
+                    c.GroupMappingProvider.DeprovisioningAction = DeprovisioningAction.Delete;
+                    realm.SaveChanges();
+                    return 0;
+                });
+                expected = expected.Replace("ActiveDirectory syncadmin Sync-Pass1", "Bas admin Admin-Pass1")
+                    .Replace("Domain1:127.0.0.1:" + port, "Domain1:127.0.0.1:" + port + ",Domain2:localhost:-1")
+                    .Replace("False False LogOnly", "True True Delete");
+                Assert.Equal(expected, sandbox.Call(Settings));
+
+                sandbox.Call(c =>
+                {
+                    c.DirectorySyncSettingsProvider.SuppressNotFoundWarnings = true;
+                    c.DirectorySyncSettingsProvider.SaveChanges();
+                    return 0;
+                });
+                expected = expected.Replace("suppress False", "suppress True");
+                Assert.Equal(expected, sandbox.Call(Settings));
+
+                sandbox.Call(c =>
+                {
+                    c.GroupMappingProvider.AddMapping(new GroupMapping("LDAP://example.com:389/CN=Engineering,OU=Groups,DC=example,DC=com", false, "Domain2", "Managers"));
+                    c.GroupMappingProvider.SaveChanges();
+                    return 0;
+                });
+                expected = expected.Replace(" suppress", ",LDAP://example.com:389/CN=Engineering,OU=Groups,DC=example,DC=com>Domain2\\Managers:False:True suppress");
+                Assert.Equal(expected, sandbox.Call(Settings));
+            }
+        }
+
+        private static string Settings(DirectorySyncController c)
+        {
+            ILdapConfigProvider ldap = c.LdapConfigProvider;
+            IRealmConfigProvider realm = c.RealmConfigProvider;
+            IGroupMappingProvider mapping = c.GroupMappingProvider;
+            return string.Join(" ", "ldap", ldap.LdapAutoDiscover, ldap.LdapServer, ldap.LdapPort, ldap.LdapBasePath, ldap.LdapMaxResults, ldap.LdapAutoGroupSearch,
+                "realm", realm.AuthType, realm.UserName, realm.Password, realm.LogOnDomain, realm.ValidateCredentials, realm.UseBasSso,
+                string.Join(",", realm.Domains.Select(d => d.Name + ":" + d.HostName + ":" + d.Port)),
+                "provisioning", mapping.IsProvisioningEnabled, mapping.IsDeprovisioningEnabled, mapping.DeprovisioningAction,
+                "mappings", string.Join(",", mapping.Mappings.Select(m => m.DirectoryGroup.LdapPath + ">" + m.BBGroup + ":" + m.DirectoryGroup.IncludeChildren + ":" + m.Enabled)),
+                "suppress", c.DirectorySyncSettingsProvider.SuppressNotFoundWarnings, c.DirectorySyncSettingsProvider.ChangeDelay);
+        }
     }
 }
