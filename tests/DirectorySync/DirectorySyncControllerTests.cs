@@ -93,6 +93,26 @@ namespace Program.Tests.DirectorySync
             }
         }
 
+        /// <summary>
+        /// With the server's users cached, a directory user without e-mail (Sync Admin) is looked up by
+        /// its directory id, not matched to the server user without e-mail (Dan Drake).
+        /// </summary>
+        [Fact]
+        public void Run_CachedUsers_FindsUserByDirectoryId()
+        {
+            using (var sandbox = new SyncSandbox(config =>
+            {
+                SyncSandbox.Mapping(config, @"Support\/Helpdesk", false, "Managers");
+                SyncSandbox.AppSetting(config, "bbUserCacheThreshold", "1");
+            }))
+            {
+                XDocument report = sandbox.Run(false);
+
+                Assert.Equal(2, report.Descendants("assignments").Elements("user").Count(u => u.Value.Contains("not found")));
+                Assert.Equal(SeedState, sandbox.ServerState());
+            }
+        }
+
         /// <summary>Erin Evans is created; Bob Baker is de-provisioned; Dan Drake (no e-mail, no directory id) only warned about.</summary>
         [Theory]
         [InlineData(DeprovisioningAction.LogOnly, "Alice Archer, Bob Baker, Carol Chen, Dan Drake, Erin Evans")]
