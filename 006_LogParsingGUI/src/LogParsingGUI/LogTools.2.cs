@@ -6,8 +6,6 @@ using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using Calculator;
-using CdoExchangeTools;
 
 namespace LogParsingGUI
 {

@@ -8,7 +8,6 @@ using System.Configuration;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using VelneTro.BRK.BRKCommon;
-using VelneTro.BRK.BRKConfig;
 
 namespace LogParsingGUI
 {
