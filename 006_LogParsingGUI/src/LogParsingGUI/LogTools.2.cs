@@ -225,7 +225,9 @@ namespace LogParsingGUI
                     }
                 }
             Currtab = ConfigurationSettings.AppSettings["Tool"];
-            foreach (Control i in this.tempTabControl.Controls)
+            // A copy is walked, as the saved page moves out of tempTabControl below; MsgFlow, which
+            // moves in, is added to it.
+            foreach (Control i in new System.Collections.ArrayList(this.tempTabControl.Controls) { MsgFlow })
             {
                 if (i.Name != "console" && i.Name != "MainPg" && i.Name != "Calendar")
                 {
@@ -680,9 +682,9 @@ namespace LogParsingGUI
             {
                 command = Command();
             }
-            // The time order is checked only for MsgPending. The command has already been built,
-            // but it does not run when the order is wrong.
-            if (Currtab == "MsgPending" && MsgPending_endtime.Value < MsgPending_starttime.Value)
+            // The time order is checked only for MsgPending, when the end time is in use. The
+            // command has already been built, but it does not run when the order is wrong.
+            if (Currtab == "MsgPending" && MsgPending_endtime.Enabled && MsgPending_endtime.Value < MsgPending_starttime.Value)
             {
                 string message = "The stopping time of the query cannot be less than the starting time.";
                 MessageBox.Show(message, "Error", System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -345,8 +345,13 @@ namespace LogParsingGUI
 		{
 			if (!this.ToolsTabs.SelectedTab.Name.Equals("MainPg") && this.ToolsTabs.Controls.Contains(MainPg))
 			{
-				this.ToolsTabs.Controls.Remove(MainPg);
-				this.tempTabControl.Controls.Add(MainPg);
+				// Mono raises Selected while it is still showing the page, so the move waits until
+				// that is done.
+				BeginInvoke((MethodInvoker)delegate
+				{
+					this.ToolsTabs.Controls.Remove(MainPg);
+					this.tempTabControl.Controls.Add(MainPg);
+				});
 			}
 
 		}
@@ -632,7 +637,8 @@ namespace LogParsingGUI
                     Usage_t.Enabled = true;
                 }
 
-                if (childctrl.Controls.Count > 0 && ctrl is GroupBox)
+                // Goes into the Log dialog's group boxes, where its debug check box sits.
+                if (childctrl.Controls.Count > 0 && !(ctrl is TabPage))
                 {
                     LoadCheckBoxes(childctrl);
                 }

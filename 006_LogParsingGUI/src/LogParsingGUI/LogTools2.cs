@@ -342,6 +342,8 @@ namespace LogParsingGUI
             // report path reset until a run sets it again.
             ViewButton.Enabled = false;
             OutReportsPath = "";
+            // Under Mono, a page that reaches the selected index through removals stays hidden.
+            ToolsTabs.SelectedTab.Show();
             AddToolTips();
             ConfigChange = true;
         }
@@ -449,7 +451,7 @@ namespace LogParsingGUI
 
         private void ThreadAnal_OL_TextChanged(object sender, EventArgs e)
         {
-            ConfigChange = true; 
+            FoldertextChanged(ThreadAnal_OL);
         }
 
         private void MsgFlowClear_Click(object sender, EventArgs e)
@@ -726,6 +728,8 @@ namespace LogParsingGUI
           
             ViewButton.Enabled = false;
             OutReportsPath = "";
+            // Under Mono, a page that reaches the selected index through removals stays hidden.
+            ToolsTabs.SelectedTab.Show();
             AddToolTips();
             ConfigChange = true;
         }
