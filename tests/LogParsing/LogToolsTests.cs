@@ -32,6 +32,7 @@ namespace LogParsing.Tests
             doc.Save(config);
             AppDomainSetup setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config };
             AppDomain domain = AppDomain.CreateDomain("LogTools", null, setup);
+            string cwd = Environment.CurrentDirectory;
             try
             {
                 domain.SetData("dir", dir);
@@ -43,6 +44,7 @@ namespace LogParsing.Tests
             finally
             {
                 AppDomain.Unload(domain);
+                Environment.CurrentDirectory = cwd;
             }
             return config;
         }
