@@ -354,7 +354,7 @@ namespace VelneTro.Brk.DirectorySyncGUI
                         // Compares trimmed text with the stored values, but SaveChanges stores the
                         // untrimmed text, so trailing spaces do not mark the form as changed yet
                         // are saved once Save is enabled for another reason.
-                        if ((this.realmConfigProvider.AuthType != RealmLib.AuthType.Ad) ||
+                        if ((this.realmConfigProvider.AuthType != RealmLib.AuthType.ActiveDirectory) ||
                             (this.textBoxUserName.Text.Trim() != this.realmConfigProvider.UserName) ||
                             (this.textBoxPassword.Text.Trim() != this.realmConfigProvider.Password) ||
                             (this.textBoxDomain.Text.Trim() != this.realmConfigProvider.LogOnDomain))
@@ -364,7 +364,7 @@ namespace VelneTro.Brk.DirectorySyncGUI
                     }
                     else if (this.comboBoxAuthType.Text == AuthTypeNative)
                     {
-                        if ((this.realmConfigProvider.AuthType != RealmLib.AuthType.Native) ||
+                        if ((this.realmConfigProvider.AuthType != RealmLib.AuthType.Bas) ||
                             (this.textBoxUserName.Text.Trim() != this.realmConfigProvider.UserName) ||
                             (this.textBoxPassword.Text.Trim() != this.realmConfigProvider.Password))
                         {
@@ -408,12 +408,12 @@ namespace VelneTro.Brk.DirectorySyncGUI
             }
             else
             {
-                if (this.realmConfigProvider.AuthType == RealmLib.AuthType.Ad)
+                if (this.realmConfigProvider.AuthType == RealmLib.AuthType.ActiveDirectory)
                 {
                     this.comboBoxAuthType.SelectedItem = AuthTypeAD;
                     this.textBoxDomain.Text = this.realmConfigProvider.LogOnDomain;
                 }
-                else if (this.realmConfigProvider.AuthType == RealmLib.AuthType.Native)
+                else if (this.realmConfigProvider.AuthType == RealmLib.AuthType.Bas)
                 {
                     this.comboBoxAuthType.SelectedItem = AuthTypeNative;
                 }
@@ -463,12 +463,12 @@ namespace VelneTro.Brk.DirectorySyncGUI
 
                 if (this.comboBoxAuthType.Text == AuthTypeAD)
                 {
-                    this.realmConfigProvider.AuthType = RealmLib.AuthType.Ad;
+                    this.realmConfigProvider.AuthType = RealmLib.AuthType.ActiveDirectory;
                     this.realmConfigProvider.LogOnDomain = this.textBoxDomain.Text;
                 }
                 else if (this.comboBoxAuthType.Text == AuthTypeNative)
                 {
-                    this.realmConfigProvider.AuthType = RealmLib.AuthType.Native;
+                    this.realmConfigProvider.AuthType = RealmLib.AuthType.Bas;
                 }
 
                 this.realmConfigProvider.UserName = this.textBoxUserName.Text;
