@@ -818,6 +818,9 @@ namespace VelneTro.Brk.DirectorySyncGUI
       catch (IOException)
       {
       }
+      catch (NotSupportedException)
+      {
+      }
 
       controller.Run(preview, checkboxForceSync.Checked);
 
