@@ -762,7 +762,7 @@ namespace VelneTro.Brk.DirectorySyncGUI
 
     private void applicationDataToolStripMenuItem_Click(object sender, EventArgs e)
     {
-      Process.Start(DirectorySyncController.DataDirectory);
+      Process.Start("explorer", "\"" + DirectorySyncController.DataDirectory + "\"");
     }    
 
     private static string EscapeFilterString(string filter)
