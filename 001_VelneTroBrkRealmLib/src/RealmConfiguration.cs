@@ -21,7 +21,8 @@ namespace VelneTro.Brk.RealmLib
         {
             get
             {
-                return ConfigurationManager.GetSection("realmConfig") as RealmConfiguration;
+                // Read from the file each time: Mono's ConfigurationManager.RefreshSection does not reload a saved section.
+                return ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).GetSection("realmConfig") as RealmConfiguration;
             }
         }
     }
