@@ -179,7 +179,6 @@ namespace VelneTro.Brk.DirectorySyncGUI
 			this.numericUpDownMaxErrors.Name = "numericUpDownMaxErrors";
 			this.numericUpDownMaxErrors.Size = new System.Drawing.Size(71, 20);
 			this.numericUpDownMaxErrors.TabIndex = 20;
-			this.numericUpDownMaxErrors.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// labelMaxErrors
 			// 
@@ -211,7 +210,6 @@ namespace VelneTro.Brk.DirectorySyncGUI
 			this.numericUpDownUserCache.Name = "numericUpDownUserCache";
 			this.numericUpDownUserCache.Size = new System.Drawing.Size(71, 20);
 			this.numericUpDownUserCache.TabIndex = 23;
-			this.numericUpDownUserCache.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// labelUserCache
 			// 
@@ -239,7 +237,6 @@ namespace VelneTro.Brk.DirectorySyncGUI
 			this.numericUpDownMaxNesting.Name = "numericUpDownMaxNesting";
 			this.numericUpDownMaxNesting.Size = new System.Drawing.Size(71, 20);
 			this.numericUpDownMaxNesting.TabIndex = 17;
-			this.numericUpDownMaxNesting.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// numericUpDownMaxUsers
 			// 
@@ -253,7 +250,6 @@ namespace VelneTro.Brk.DirectorySyncGUI
 			this.numericUpDownMaxUsers.Name = "numericUpDownMaxUsers";
 			this.numericUpDownMaxUsers.Size = new System.Drawing.Size(71, 20);
 			this.numericUpDownMaxUsers.TabIndex = 14;
-			this.numericUpDownMaxUsers.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// numericUpDownMaxChanges
 			// 
@@ -267,7 +263,6 @@ namespace VelneTro.Brk.DirectorySyncGUI
 			this.numericUpDownMaxChanges.Name = "numericUpDownMaxChanges";
 			this.numericUpDownMaxChanges.Size = new System.Drawing.Size(71, 20);
 			this.numericUpDownMaxChanges.TabIndex = 11;
-			this.numericUpDownMaxChanges.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// numericUpDownChangeDelay
 			// 
@@ -281,7 +276,6 @@ namespace VelneTro.Brk.DirectorySyncGUI
 			this.numericUpDownChangeDelay.Name = "numericUpDownChangeDelay";
 			this.numericUpDownChangeDelay.Size = new System.Drawing.Size(71, 20);
 			this.numericUpDownChangeDelay.TabIndex = 8;
-			this.numericUpDownChangeDelay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// labelMaxNestingNotes
 			// 
