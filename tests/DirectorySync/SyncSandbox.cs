@@ -2,9 +2,8 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Xml.Linq;
+using Program.Tests.RealmLib;
 using VelneTro.Brk.DirectorySyncLib;
 using VelneTro.Brk.RealmLib;
 
@@ -26,19 +25,8 @@ namespace Program.Tests.DirectorySync
         {
             Directory.CreateDirectory(dir);
             string bin = AppDomain.CurrentDomain.BaseDirectory;
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            server = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "BwsServer.exe") + "\" " + port + " \"" + Path.Combine(bin, "seed.xml") + "\"")
-            {
-                UseShellExecute = false, RedirectStandardOutput = true
-            });
-            string line = server.StandardOutput.ReadLine();
-            if (line == null || !line.StartsWith("Listening"))
-            {
-                throw new InvalidOperationException("server stand-in did not start: " + line);
-            }
+            int port;
+            server = BwsServerFixture.Start(Path.Combine(bin, "seed.xml"), out port);
 
             XDocument config = XDocument.Load(Path.Combine(bin, "DirectorySync.config"));
             config.Root.Element("realmConfig").Element("domains").Element("add").SetAttributeValue("port", port);
@@ -55,12 +43,21 @@ namespace Program.Tests.DirectorySync
         /// <summary>Runs f on a new controller in an AppDomain of its own (f must capture nothing).</summary>
         public T Call<T>(Func<DirectorySyncController, T> f)
         {
+            return (T)InDomain(f);
+        }
+
+        /// <summary>
+        /// Runs f (which must capture nothing) in an AppDomain of its own whose configuration file is this
+        /// copy, as a program start; a parameter of f gets a new controller made there.
+        /// </summary>
+        public object InDomain(Delegate f)
+        {
             AppDomain domain = AppDomain.CreateDomain("DirectorySync", null,
                 new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = ConfigFile });
             try
             {
                 var remote = (Remote)domain.CreateInstanceAndUnwrap(typeof(Remote).Assembly.FullName, typeof(Remote).FullName);
-                return (T)remote.Call(f);
+                return remote.Call(f);
             }
             finally
             {
@@ -120,7 +117,7 @@ namespace Program.Tests.DirectorySync
         {
             public object Call(Delegate f)
             {
-                return f.DynamicInvoke(new DirectorySyncController());
+                return f.Method.GetParameters().Length == 0 ? f.DynamicInvoke() : f.DynamicInvoke(new DirectorySyncController());
             }
         }
     }

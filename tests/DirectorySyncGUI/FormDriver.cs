@@ -19,17 +19,7 @@ namespace Program.Tests.DirectorySyncGUI
         /// <summary>Runs f (which must capture nothing) in a fresh program start on the sandbox's config.</summary>
         public static T Start<T>(SyncSandbox sandbox, Func<T> f)
         {
-            AppDomain domain = AppDomain.CreateDomain("DirectorySyncGUI", null,
-                new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = sandbox.ConfigFile });
-            try
-            {
-                var remote = (Remote)domain.CreateInstanceAndUnwrap(typeof(Remote).Assembly.FullName, typeof(Remote).FullName);
-                return (T)remote.Call(f);
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
+            return (T)sandbox.InDomain(f);
         }
 
         /// <summary>Shows the form and pumps its messages until both group lists have loaded.</summary>
@@ -115,14 +105,6 @@ namespace Program.Tests.DirectorySyncGUI
                 }
                 Application.DoEvents();
                 Thread.Sleep(20);
-            }
-        }
-
-        public sealed class Remote : MarshalByRefObject
-        {
-            public object Call(Delegate f)
-            {
-                return f.DynamicInvoke();
             }
         }
     }

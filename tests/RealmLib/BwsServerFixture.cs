@@ -36,7 +36,8 @@ namespace Program.Tests.RealmLib
         public readonly int FirstPort;
         public readonly int SecondPort;
 
-        private static Process Start(string seed, out int port)
+        /// <summary>Starts one server stand-in on a free port with the given seed.</summary>
+        internal static Process Start(string seed, out int port)
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
