@@ -40,29 +40,15 @@ namespace Program.Tests.DirectorySync
 
         public string ConfigFile { get; private set; }
 
-        /// <summary>Runs f on a new controller in an AppDomain of its own (f must capture nothing).</summary>
+        /// <summary>Runs f (which must capture nothing) on a new controller in a program start of its own.</summary>
         public T Call<T>(Func<DirectorySyncController, T> f)
         {
-            return (T)InDomain(f);
+            return (T)FormDriver.InDomain(ConfigFile, new Func<Func<DirectorySyncController, T>, T>(OnNewController), f);
         }
 
-        /// <summary>
-        /// Runs f (which must capture nothing) in an AppDomain of its own whose configuration file is this
-        /// copy, as a program start; a parameter of f gets a new controller made there.
-        /// </summary>
-        public object InDomain(Delegate f)
+        private static T OnNewController<T>(Func<DirectorySyncController, T> f)
         {
-            AppDomain domain = AppDomain.CreateDomain("DirectorySync", null,
-                new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = ConfigFile });
-            try
-            {
-                var remote = (Remote)domain.CreateInstanceAndUnwrap(typeof(Remote).Assembly.FullName, typeof(Remote).FullName);
-                return remote.Call(f);
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
+            return f(new DirectorySyncController());
         }
 
         /// <summary>Runs the sync and returns the report it wrote.</summary>
@@ -111,14 +97,6 @@ namespace Program.Tests.DirectorySync
             server.WaitForExit();
             server.Dispose();
             Directory.Delete(dir, true);
-        }
-
-        public sealed class Remote : MarshalByRefObject
-        {
-            public object Call(Delegate f)
-            {
-                return f.Method.GetParameters().Length == 0 ? f.DynamicInvoke() : f.DynamicInvoke(new DirectorySyncController());
-            }
         }
     }
 }

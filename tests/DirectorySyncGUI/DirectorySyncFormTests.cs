@@ -6,7 +6,7 @@ using System.Xml.Linq;
 using Program.Tests.DirectorySync;
 using VelneTro.Brk.DirectorySyncGUI;
 using Xunit;
-using D = Program.Tests.DirectorySyncGUI.FormDriver;
+using D = Program.Tests.FormDriver;
 
 namespace Program.Tests.DirectorySyncGUI
 {
@@ -24,7 +24,7 @@ namespace Program.Tests.DirectorySyncGUI
         {
             using (var sandbox = new SyncSandbox())
             {
-                string shown = D.Start(sandbox, () =>
+                string shown = D.Start(sandbox.ConfigFile, () =>
                 {
                     using (var form = D.Show(new FormMainDialog()))
                     {
@@ -42,7 +42,7 @@ namespace Program.Tests.DirectorySyncGUI
         {
             using (var sandbox = new SyncSandbox())
             {
-                D.Start(sandbox, () =>
+                D.Start(sandbox.ConfigFile, () =>
                 {
                     using (var form = D.Show(new FormMainDialog()))
                     {
@@ -57,7 +57,7 @@ namespace Program.Tests.DirectorySyncGUI
                         return 0;
                     }
                 });
-                string reread = D.Start(sandbox, () =>
+                string reread = D.Start(sandbox.ConfigFile, () =>
                 {
                     using (var form = D.Show(new FormMainDialog()))
                     {
@@ -83,7 +83,7 @@ namespace Program.Tests.DirectorySyncGUI
         {
             using (var sandbox = new SyncSandbox())
             {
-                string reloaded = D.Start(sandbox, () =>
+                string reloaded = D.Start(sandbox.ConfigFile, () =>
                 {
                     using (var form = D.Show(new FormMainDialog()))
                     {
@@ -103,7 +103,7 @@ namespace Program.Tests.DirectorySyncGUI
                         return messages.ToString().Trim() + " | " + Items(form, "listBoxBBGroups");
                     }
                 });
-                string restarted = D.Start(sandbox, () =>
+                string restarted = D.Start(sandbox.ConfigFile, () =>
                 {
                     var messages = new StringWriter();
                     D.AnswerMessageBox("OK", messages);
@@ -126,7 +126,7 @@ namespace Program.Tests.DirectorySyncGUI
         {
             using (var sandbox = new SyncSandbox())
             {
-                string[] shown = Enumerable.Range(0, 2).Select(start => D.Start(sandbox, () =>
+                string[] shown = Enumerable.Range(0, 2).Select(start => D.Start(sandbox.ConfigFile, () =>
                 {
                     using (var form = D.Show(new FormMainDialog()))
                     {
@@ -153,7 +153,7 @@ namespace Program.Tests.DirectorySyncGUI
         {
             using (var sandbox = new SyncSandbox())
             {
-                string filtered = D.Start(sandbox, () =>
+                string filtered = D.Start(sandbox.ConfigFile, () =>
                 {
                     using (var form = D.Show(new FormMainDialog()))
                     {
@@ -164,7 +164,7 @@ namespace Program.Tests.DirectorySyncGUI
                 XDocument config = XDocument.Load(sandbox.ConfigFile);
                 config.Root.Element("directorySyncConfig").SetAttributeValue("ldapAutoGroupSearch", "false");
                 config.Save(sandbox.ConfigFile);
-                string searched = D.Start(sandbox, () =>
+                string searched = D.Start(sandbox.ConfigFile, () =>
                 {
                     using (var form = D.Show(new FormMainDialog()))
                     {
@@ -186,7 +186,7 @@ namespace Program.Tests.DirectorySyncGUI
         {
             using (var sandbox = new SyncSandbox())
             {
-                string closed = D.Start(sandbox, () =>
+                string closed = D.Start(sandbox.ConfigFile, () =>
                 {
                     var messages = new StringWriter();
                     var form = D.Show(new FormMainDialog());
@@ -208,7 +208,7 @@ namespace Program.Tests.DirectorySyncGUI
                     form.Close();
                     return messages.ToString().Replace(Environment.NewLine, " ").Trim() + " | " + form.IsDisposed;
                 });
-                string reread = D.Start(sandbox, () =>
+                string reread = D.Start(sandbox.ConfigFile, () =>
                 {
                     using (var form = D.Show(new FormMainDialog()))
                     {
@@ -227,7 +227,7 @@ namespace Program.Tests.DirectorySyncGUI
         {
             using (var sandbox = new SyncSandbox())
             {
-                string[] views = D.Start(sandbox, () =>
+                string[] views = D.Start(sandbox.ConfigFile, () =>
                 {
                     using (var form = D.Show(new FormMainDialog()))
                     {
@@ -244,6 +244,7 @@ namespace Program.Tests.DirectorySyncGUI
                 XDocument report = XDocument.Parse(views[1]);
                 Assert.Equal("PREVIEW", (string)report.Root.Attribute("mode"));
                 Assert.Equal("Carol Chen, Erin Evans", SyncSandbox.Users(report, "assignments"));
+                Assert.Equal(DirectorySyncControllerTests.SeedState, sandbox.ServerState());
             }
         }
 
@@ -252,7 +253,7 @@ namespace Program.Tests.DirectorySyncGUI
         {
             using (var sandbox = new SyncSandbox())
             {
-                int openForms = D.Start(sandbox, () =>
+                int openForms = D.Start(sandbox.ConfigFile, () =>
                 {
                     using (var form = D.Show(new FormMainDialog()))
                     {
@@ -272,7 +273,7 @@ namespace Program.Tests.DirectorySyncGUI
         {
             using (var sandbox = new SyncSandbox())
             {
-                string error = D.Start(sandbox, () =>
+                string error = D.Start(sandbox.ConfigFile, () =>
                 {
                     string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/bin"));
                     Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));

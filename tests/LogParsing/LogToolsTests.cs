@@ -1,24 +1,23 @@
 using System;
 using System.IO;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using LogParsingGUI;
 using Xunit;
+using static Program.Tests.FormDriver;
 
 namespace LogParsing.Tests
 {
     /// <summary>
-    /// Drives the real LogTools form. Each run gets its own AppDomain whose configuration file is a
-    /// fresh copy of the program's LogParsingGUI.exe.config, as the program reads and writes it.
+    /// Drives the real LogTools form through FormDriver. Each run is a program start whose configuration
+    /// file is a fresh copy of the program's LogParsingGUI.exe.config, as the program reads and writes it.
     /// </summary>
     [Collection("LogParsing")]
     public class LogToolsTests
     {
-        // Runs body in a new AppDomain on a copy of the program's config with the given
+        // Runs body in a program start (FormDriver) on a copy of the program's config with the given
         // appSettings (key, value, key, value ...); returns the path of that copy.
-        internal static string Run(CrossAppDomainDelegate body, params string[] settings)
+        internal static string Run(Action body, params string[] settings)
         {
             string dir = Path.Combine(Path.GetTempPath(), "logtools-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
@@ -30,40 +29,14 @@ namespace LogParsing.Tests
                 ((XmlElement)doc.SelectSingleNode("//appSettings/add[@key='" + settings[i] + "']")).SetAttribute("value", settings[i + 1]);
             }
             doc.Save(config);
-            AppDomainSetup setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config };
-            AppDomain domain = AppDomain.CreateDomain("LogTools", null, setup);
-            string cwd = Environment.CurrentDirectory;
-            try
-            {
-                domain.SetData("dir", dir);
-                domain.SetData("body", body);
-                domain.DoCallBack(RunBody);
-                string error = (string)domain.GetData("error");
-                Assert.True(error == null, error);
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-                Environment.CurrentDirectory = cwd;
-            }
+            InDomain(config, body);
             return config;
         }
 
-        static void RunBody()
-        {
-            try
-            {
-                ((CrossAppDomainDelegate)AppDomain.CurrentDomain.GetData("body"))();
-            }
-            catch (Exception e)
-            {
-                AppDomain.CurrentDomain.SetData("error", e.ToString());
-            }
-        }
-
+        // The run's folder, which holds its config.
         internal static string Dir
         {
-            get { return (string)AppDomain.CurrentDomain.GetData("dir"); }
+            get { return Path.GetDirectoryName(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile); }
         }
 
         internal static LogTools Start()
@@ -72,46 +45,6 @@ namespace LogParsing.Tests
             form.Show();
             Application.DoEvents();
             return form;
-        }
-
-        internal static T Get<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        internal static void Click(object form, string item)
-        {
-            Get<ToolStripItem>(form, item).PerformClick();
-            Application.DoEvents();
-        }
-
-        // Clicks a menu item that opens a modal dialog and closes the dialog once it is shown,
-        // after letting act change it.
-        internal static void ClickDialog(LogTools form, string item, Form dialog, Action act)
-        {
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                if (dialog.Visible)
-                {
-                    timer.Stop();
-                    act();
-                    dialog.Close();
-                }
-            };
-            timer.Start();
-            Click(form, item);
-        }
-
-        internal static void WaitFor(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(30);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            Assert.True(done());
         }
 
         static string Setting(string config, string key)
@@ -171,9 +104,9 @@ namespace LogParsing.Tests
         // Settings > Command shows the command line that Run starts.
         static string ShownCommand(LogTools f)
         {
-            Command window = Get<Command>(f, "comWin");
-            ClickDialog(f, "commandItem", window, () => { });
-            return window.comm.Text;
+            WhenShown<Command>(w => w.Close());
+            Click(f, "commandItem");
+            return Get<Command>(f, "comWin").comm.Text;
         }
 
         [Fact]
@@ -217,8 +150,8 @@ namespace LogParsing.Tests
                 }
                 Assert.False(Get<TabPage>(f, "MapiCdo").Enabled);
 
-                MsgPlatform platform = Get<MsgPlatform>(f, "msg");
-                ClickDialog(f, "MsgPlatformItem", platform, () => platform.setVal("Exchange"));
+                WhenShown<MsgPlatform>(p => { p.setVal("Exchange"); p.Close(); });
+                Click(f, "MsgPlatformItem");
                 foreach (string tool in tools)
                 {
                     Assert.True(Get<ToolStripMenuItem>(f, tool).Enabled);

@@ -5,40 +5,52 @@ namespace VelneTro.BRK.BRKCommon
 
 	internal partial class RollingTextWriter
 	{
-		/// <summary>
-		/// Builds the path of today's log file, machine_identifier_yyyyMMdd[_NNN].txt, creating
-		/// its directory. With a size limit it resumes at the highest existing file number.
-		/// </summary>
 		private string GenerateFilename()
 		{
+			string machineName;
+			string filename;
+			string currentFilename;
+			string fileNumberString;
+
 			currentDate = DateTime.Today;
-			string machineName = Environment.MachineName;
+			machineName = Environment.MachineName;
 			currentLogDirectory = logDirectory;
 			if (logFilesDailyFolders)
 			{
 				currentLogDirectory = currentLogDirectory + "\\" + currentDate.ToString("yyyyMMdd");
 			}
-			if (!File.Exists(currentLogDirectory))
+			if(!File.Exists(currentLogDirectory))
 			{
 				Directory.CreateDirectory(currentLogDirectory);
 			}
-			string fileNumberString = "";
 			if (fileSizeLimit > 0)
 			{
-				fileNumberString = "_" + currentFileNumber.ToString().PadLeft(fileNumberSize, '0');
+				fileNumberString = "_" + currentFileNumber.ToString().PadLeft(fileNumberSize,'0');
 			}
-			string currentFilename = currentLogDirectory + "\\" + machineName + "_" + componentIdentifier + "_" + currentDate.ToString("yyyyMMdd") + fileNumberString + ".txt";
+			else
+			{
+				fileNumberString = "";
+			}
+			filename = machineName + "_" + componentIdentifier + "_" + currentDate.ToString("yyyyMMdd") + fileNumberString + ".txt";
+			currentFilename = currentLogDirectory + "\\" + filename;
 			if (fileSizeLimit > 0)
 			{
+				// Advances only while the next-numbered file already exists, so it resumes at the
+				// highest contiguous number. That file is appended to even if it is already over
+				// the limit.
 				while (File.Exists(currentFilename))
 				{
-					string nextFilename = currentLogDirectory + "\\" + machineName + "_" + componentIdentifier + "_" + currentDate.ToString("yyyyMMdd") + "_" + (currentFileNumber + 1).ToString().PadLeft(fileNumberSize, '0') + ".txt";
-					if (!File.Exists(nextFilename))
+					string nextFilename;
+					nextFilename = currentLogDirectory + "\\" + machineName + "_" + componentIdentifier + "_" + currentDate.ToString("yyyyMMdd") + "_" + (currentFileNumber + 1).ToString().PadLeft(fileNumberSize,'0') + ".txt";
+					if (File.Exists(nextFilename))
+					{
+						currentFilename = nextFilename;
+						currentFileNumber++;
+					}
+					else
 					{
 						break;
 					}
-					currentFilename = nextFilename;
-					currentFileNumber++;
 				}
 			}
 			return currentFilename;

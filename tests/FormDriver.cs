@@ -4,22 +4,42 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using Program.Tests.DirectorySync;
 
-namespace Program.Tests.DirectorySyncGUI
+namespace Program.Tests
 {
     /// <summary>
-    /// Drives the DirectorySync program's forms (under Xvfb) as a user does: each Start is a program
-    /// start, in an AppDomain whose configuration file is the sandbox's copy of the shipped App.config
-    /// (the program's exe config); controls are reached by their field names, and a dialog or message
-    /// box that a click shows modally is answered from inside its modal loop.
+    /// Drives both programs' forms (under Xvfb) as a user does: each Start is a program start, in an
+    /// AppDomain whose configuration file is a copy of the program's exe config; controls are reached by
+    /// their field names, and a dialog or message box that a click shows modally is answered from
+    /// inside its modal loop.
     /// </summary>
     internal static class FormDriver
     {
-        /// <summary>Runs f (which must capture nothing) in a fresh program start on the sandbox's config.</summary>
-        public static T Start<T>(SyncSandbox sandbox, Func<T> f)
+        /// <summary>Runs f (which must capture nothing) in a fresh program start on the config file.</summary>
+        public static T Start<T>(string configFile, Func<T> f)
         {
-            return (T)sandbox.InDomain(f);
+            return (T)InDomain(configFile, f);
+        }
+
+        /// <summary>
+        /// Runs f (which must capture nothing) with args in an AppDomain of its own whose configuration
+        /// file is configFile, as a program start; what f throws comes back as its text.
+        /// </summary>
+        public static object InDomain(string configFile, Delegate f, params object[] args)
+        {
+            AppDomain domain = AppDomain.CreateDomain("Program", null,
+                new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = configFile });
+            string cwd = Environment.CurrentDirectory;
+            try
+            {
+                var remote = (Remote)domain.CreateInstanceAndUnwrap(typeof(Remote).Assembly.FullName, typeof(Remote).FullName);
+                return remote.Call(f, args);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+                Environment.CurrentDirectory = cwd;
+            }
         }
 
         /// <summary>Shows the form and pumps its messages until both group lists have loaded.</summary>
@@ -46,6 +66,7 @@ namespace Program.Tests.DirectorySyncGUI
             {
                 ((Button)control).PerformClick();
             }
+            Application.DoEvents();
         }
 
         /// <summary>Clicks a grid cell as the mouse does (CellContentClick).</summary>
@@ -105,6 +126,21 @@ namespace Program.Tests.DirectorySyncGUI
                 }
                 Application.DoEvents();
                 Thread.Sleep(20);
+            }
+        }
+
+        public sealed class Remote : MarshalByRefObject
+        {
+            public object Call(Delegate f, object[] args)
+            {
+                try
+                {
+                    return f.DynamicInvoke(args);
+                }
+                catch (TargetInvocationException e)
+                {
+                    throw new InvalidOperationException(e.InnerException.ToString());
+                }
             }
         }
     }
