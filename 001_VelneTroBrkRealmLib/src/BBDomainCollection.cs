@@ -146,7 +146,7 @@ namespace VelneTro.Brk.RealmLib
 
             foreach(KeyValuePair<FindUserDelegate, IAsyncResult> pair in invokations)
             {
-                foreach(FindUserResult result in pair.Key.EndInvoke(pair.Value))
+                foreach(FindUserResult result in pair.Key.EndInvoke(pair.Value) ?? new FindUserResult[0])
                 {
                     usersFound.AddLast(result);
                 }
@@ -221,7 +221,7 @@ namespace VelneTro.Brk.RealmLib
 
             foreach(KeyValuePair<GetGroupMembersDelegate, IAsyncResult> pair in invokations)
             {
-                foreach(FindUserResult result in pair.Key.EndInvoke(pair.Value))
+                foreach(FindUserResult result in pair.Key.EndInvoke(pair.Value) ?? new FindUserResult[0])
                 {
                     usersFound.AddLast(result);
                 }

@@ -82,6 +82,15 @@ namespace Program.Tests.RealmLib
         }
 
         [Fact]
+        public void AGroupOnTheSecondDomainOnlyStillGivesItsUsers()
+        {
+            BBDomainCollection domains = SignedIn(servers.FirstPort, servers.SecondPort);
+
+            Assert.Equal(new[] { "second:Alice Archer", "second:Bob Baker" }, domains.FindUsers(SearchCriteria.Group, "Field Sales", 10).Select(u => u.Domain + ":" + u.Name));
+            Assert.Equal(new[] { "second:Alice Archer", "second:Bob Baker" }, domains.GetGroupMembers("Field Sales").Select(u => u.Domain + ":" + u.Name));
+        }
+
+        [Fact]
         public void FindUsersReadsEveryPageOfTwoThousand()
         {
             BBDomain second = SignedIn(servers.FirstPort, servers.SecondPort)["second"];
