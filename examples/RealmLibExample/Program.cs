@@ -11,7 +11,7 @@ namespace RealmLibExample
     {
         private static void Main()
         {
-            BBDomainCollection domains = new BBDomainCollection(RealmConfiguration.Config.Domains);
+            BBDomainCollection domains = BBDomainFactory.CreateBBDomainsFromConfig();
             Console.WriteLine("Signed in to {0} of {1} domains", domains.SetupAuthentication(AuthType.Bas, "admin", "Admin-Pass1", null, false), domains.Count);
             Console.WriteLine("Groups: " + string.Join(", ", domains.GetGroupNames()));
             Console.WriteLine("IT policies: " + string.Join(", ", domains.GetPolicyNames()));
