@@ -1,9 +1,12 @@
 // In-memory store of the device-management server stand-in (see BwsServer.cs): loaded from the seed
 // file (accounts, authenticators, properties, IT policies, server pools, users with their devices,
 // groups with their members) and changed by assign, unassign, create and delete for the life of the
-// process. Each public method answers the operation whose request type it takes.
+// process. Each public method answers the operation whose request type it takes. A created Active
+// Directory user gets the externalUid of its account in the directory stand-in's LDIF file (named by
+// DIRECTORY_STANDIN_LDIF), as a server takes it from the directory.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
@@ -296,10 +299,21 @@ namespace BwsServer
                 new XAttribute("authenticator", A(auth, "uid")),
                 new XAttribute("loginName", a.loginName),
                 Attribute("domain", a.domain),
+                Attribute("externalUid", Eq(A(auth, "name"), "Active Directory") ? DirectoryGuid(a.loginName) : null),
                 Attribute("email", email),
                 Attribute("userDN", deviceEnabled ? n.accountAttributes.userDistinguishedName : null),
                 Attribute("pool", deviceEnabled ? A(All("pool").FirstOrDefault(), "uid") : null)));
             return Individual(Success, null);
+        }
+
+        // The objectGUID, in hex as the seed's externalUid values, of the LDIF entry with that sAMAccountName.
+        private static string DirectoryGuid(string loginName)
+        {
+            string file = Environment.GetEnvironmentVariable("DIRECTORY_STANDIN_LDIF");
+            string[] entry = !File.Exists(file) ? null : File.ReadAllText(file).Replace("\r", "").Split(new[] { "\n\n" }, StringSplitOptions.None)
+                .Select(e => e.Split('\n')).FirstOrDefault(lines => lines.Any(l => Eq(l, "sAMAccountName: " + loginName)));
+            string guid = entry == null ? null : entry.FirstOrDefault(l => l.StartsWith("objectGUID:: "));
+            return guid == null ? null : BitConverter.ToString(Convert.FromBase64String(guid.Substring(13))).Replace("-", "").ToLowerInvariant();
         }
 
         public DeleteUsersResponse deleteUsers(DeleteUsersRequest r)

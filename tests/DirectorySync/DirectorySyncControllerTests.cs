@@ -113,7 +113,11 @@ namespace Program.Tests.DirectorySync
             }
         }
 
-        /// <summary>Erin Evans is created; Bob Baker is de-provisioned; Dan Drake (no e-mail, no directory id) only warned about.</summary>
+        /// <summary>
+        /// Erin Evans is created (Alice Archer and Carol Chen, device enabled already, only warned about); Bob Baker
+        /// is de-provisioned; Dan Drake (no e-mail, no directory id) only warned about. A second run finds Erin Evans
+        /// by her directory id and creates no one.
+        /// </summary>
         [Theory]
         [InlineData(DeprovisioningAction.LogOnly, "Alice Archer, Bob Baker, Carol Chen, Dan Drake, Erin Evans")]
         [InlineData(DeprovisioningAction.Delete, "Alice Archer, Carol Chen, Dan Drake, Erin Evans")]
@@ -121,7 +125,7 @@ namespace Program.Tests.DirectorySync
         {
             using (var sandbox = new SyncSandbox(config =>
             {
-                SyncSandbox.Mapping(config, "Sales", true, BBGroupInfo.DeviceProvisioningGroupName);
+                SyncSandbox.Mapping(config, "Sales", true, BBGroupInfo.UserProvisioningGroupName);
                 XElement section = config.Root.Element("directorySyncConfig");
                 section.SetAttributeValue("isProvisioningEnabled", true);
                 section.SetAttributeValue("isDeprovisioningEnabled", true);
@@ -131,8 +135,9 @@ namespace Program.Tests.DirectorySync
                 XDocument report = sandbox.Run(false);
 
                 Assert.Equal(usersAfter, sandbox.ServerState().Split(new[] { "users: " }, StringSplitOptions.None)[1]);
-                Assert.Equal("Erin Evans", SyncSandbox.Users(report, "deviceEnabledCreates"));
+                Assert.Equal("Alice Archer, Carol Chen, Erin Evans", SyncSandbox.Users(report, "nonDeviceEnabledCreates"));
                 Assert.Equal("Bob Baker, Dan Drake", SyncSandbox.Users(report, "deprovision"));
+                Assert.Equal("Alice Archer, Carol Chen", SyncSandbox.Users(sandbox.Run(false), "nonDeviceEnabledCreates"));
             }
         }
 
