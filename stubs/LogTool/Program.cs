@@ -1,9 +1,9 @@
 // Stand-in for the log-parsing tools that LogParsingGUI runs (Messageflow.exe, HistoricalStats.exe,
 // NoResponseCheck.exe, Pending.exe, DelayedNotifications.exe, MapiCdoErrors.exe, MDSPushvsPull.exe,
 // OutofCoverage.exe, AvailIndex.exe, CalSync.exe): this one program, copied under those names.
-// It reads the log files in the -L folder and writes, into the -OL folder, a report with the number
-// of lines of each file and, with -u <address> or -input <address file>, the lines naming each
-// address. Other arguments are accepted and ignored.
+// It reads the log files in the -L folder and writes, into the -OL folder (made when missing), a
+// report with the number of lines of each file and, with -u <address> or -input <address file>, the
+// lines naming each address. Other arguments are accepted and ignored.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -86,6 +86,7 @@ namespace LogTool
             Console.WriteLine("Creating file " + reportFile);
             try
             {
+                Directory.CreateDirectory(outFolder);
                 File.WriteAllLines(reportFile, report.ToArray());
             }
             catch (Exception e)
