@@ -156,42 +156,9 @@ namespace BwsServer
         private static byte[] ReadBody(Stream s, Dictionary<string, string> headers)
         {
             MemoryStream body = new MemoryStream();
-            if (string.Equals(Header(headers, "Transfer-Encoding"), "chunked", StringComparison.OrdinalIgnoreCase))
-            {
-                int size;
-                while ((size = Convert.ToInt32(ReadLine(s).Split(';')[0].Trim(), 16)) > 0)
-                {
-                    Copy(s, body, size);
-                    ReadLine(s);
-                }
-                while (ReadLine(s).Length > 0)
-                {
-                }
-            }
-            else
-            {
-                int length;
-                Copy(s, body, int.TryParse(Header(headers, "Content-Length"), out length) ? length : 0);
-            }
+            int length;
+            Copy(s, body, int.TryParse(Header(headers, "Content-Length"), out length) ? length : 0);
             return body.ToArray();
-        }
-
-        private static string ReadLine(Stream s)
-        {
-            StringBuilder line = new StringBuilder();
-            int b;
-            while ((b = s.ReadByte()) != '\n')
-            {
-                if (b < 0)
-                {
-                    throw new IOException("connection closed in a chunked body");
-                }
-                if (b != '\r')
-                {
-                    line.Append((char)b);
-                }
-            }
-            return line.ToString();
         }
 
         private static void Copy(Stream from, Stream to, int count)

@@ -426,11 +426,6 @@ namespace BwsServer
                 if (p != null && p.CanWrite && (p.PropertyType == typeof(string) || p.PropertyType == typeof(int) || p.PropertyType == typeof(bool)))
                 {
                     p.SetValue(target, Convert.ChangeType(a.Value, p.PropertyType, System.Globalization.CultureInfo.InvariantCulture));
-                    PropertyInfo specified = typeof(T).GetProperty(p.Name + "Specified");
-                    if (specified != null)
-                    {
-                        specified.SetValue(target, true);
-                    }
                 }
             }
             return target;

@@ -1,5 +1,5 @@
 // Stand-in for Active Directory reached through ADSI (System.DirectoryServices): DirectorySearcher and
-// its results, with only the members the callers use. Filters: &, |, !, presence (a=*), equality and
+// its results, with only the members the callers use. Filters: &, presence (a=*), equality and
 // substrings (a=*x*) with \hh escapes, compared without case. A ranged attribute ("member;range=0-1499",
 // "member;range=1500-*") is answered as AD does: at most the asked slice, named "member;range=L-H", or
 // "member;range=L-*" when it holds the last value; nothing when the start is past the last value.
@@ -109,18 +109,14 @@ namespace System.DirectoryServices
                 throw new ArgumentException("The (" + filter + ") search filter is invalid.");
             pos++;
             char op = filter[pos];
-            if (op == '&' || op == '|' || op == '!')
+            if (op == '&')
             {
                 pos++;
                 var parts = new List<Func<LdifEntry, bool>>();
                 while (pos < filter.Length && filter[pos] == '(')
                     parts.Add(ParseFilter(filter, ref pos));
                 pos++;
-                if (op == '&')
-                    return e => parts.All(p => p(e));
-                if (op == '|')
-                    return e => parts.Any(p => p(e));
-                return e => !parts[0](e);
+                return e => parts.All(p => p(e));
             }
 
             int end = filter.IndexOf(')', pos);

@@ -1,6 +1,6 @@
 // Stand-in for Active Directory reached through ADSI (System.DirectoryServices): the directory itself.
 // It is read from the LDIF file named by the environment variable DIRECTORY_STANDIN_LDIF (default:
-// directory.ldif in the program's folder) and re-read when the file changes. Values are strings, except
+// directory.ldif in the program's folder), once per file name. Values are strings, except
 // base64 ("attr:: ...") values, which are byte arrays, and userAccountControl, which is an int, as AD
 // gives them. The structural class is the last objectClass value; objectCategory is that class.
 // A path is LDAP://[server[:port]/][DN]; the server must be a domain's DNS name, its first label
@@ -41,12 +41,11 @@ namespace System.DirectoryServices
         }
     }
 
-    /// <summary>A bound path: the entry, the path prefix ("LDAP://" or "LDAP://server:port/") and the domain.</summary>
+    /// <summary>A bound path: the entry and the path prefix ("LDAP://" or "LDAP://server:port/").</summary>
     internal class LdifBinding
     {
         public LdifEntry Entry;
         public string Prefix;
-        public LdifEntry Domain;
     }
 
     internal static class LdifDirectory
@@ -59,7 +58,6 @@ namespace System.DirectoryServices
 
         private static readonly object sync = new object();
         private static string loadedFile;
-        private static DateTime loadedTime;
         private static List<LdifEntry> entries;
         private static Dictionary<string, LdifEntry> byKey;
         private static List<LdifEntry> domainRoots;
@@ -83,8 +81,7 @@ namespace System.DirectoryServices
                     var file = FileName;
                     if (!File.Exists(file))
                         throw new COMException("The server is not operational. (no directory file " + file + ")", ServerDown);
-                    var time = File.GetLastWriteTimeUtc(file);
-                    if (entries == null || file != loadedFile || time != loadedTime)
+                    if (entries == null || file != loadedFile)
                     {
                         entries = Parse(File.ReadAllLines(file));
                         byKey = new Dictionary<string, LdifEntry>();
@@ -92,7 +89,6 @@ namespace System.DirectoryServices
                             byKey[e.Key] = e;
                         domainRoots = entries.Where(e => e.ClassName == "domainDNS").ToList();
                         loadedFile = file;
-                        loadedTime = time;
                     }
                     return entries;
                 }
@@ -265,7 +261,7 @@ namespace System.DirectoryServices
             if (userName != null && !CredentialsValid(all, domain, userName, password))
                 throw new COMException("The user name or password is incorrect.", LogonFailure);
 
-            return new LdifBinding { Entry = entry, Prefix = prefix, Domain = domain };
+            return new LdifBinding { Entry = entry, Prefix = prefix };
         }
 
         /// <summary>DOMAIN\user (or user): an enabled user of the domain whose userPassword is the password.</summary>
