@@ -105,7 +105,7 @@ namespace Program.Tests.RealmLib
             Assert.Equal(new[] { "Sales" }, alice.ResolvedGroupNames);
             Assert.Equal("3f2a9c1e8b7d4e6fa1b2c3d4e5f60718", alice.Authenticators[AuthType.ActiveDirectory]);
             Assert.Equal("2A0B3C4D", alice.Pin);
-            Assert.Equal("9900", alice.Device);
+            Assert.Equal("EX-100", alice.Device);
             Assert.Equal("ExampleTel", alice.Carrier);
             Assert.Equal("RUNNING", alice.State);
             Assert.Equal("Managers", alice.PolicyAssigned);
