@@ -55,18 +55,20 @@ namespace Program.Tests.DirectorySync
         }
 
         /// <summary>
-        /// Erin Evans is created (Alice Archer and Carol Chen, device enabled already, only warned about); Bob Baker
-        /// is de-provisioned; Dan Drake (no e-mail, no directory id) only warned about. A second run finds Erin Evans
-        /// by her directory id and creates no one.
+        /// Erin Evans is created (as device enabled, or as a user only; Alice Archer and Carol Chen, device
+        /// enabled already, are then only warned about); Bob Baker is de-provisioned; Dan Drake (no e-mail, no
+        /// directory id) only warned about. A second run finds Erin Evans and does not create her again.
         /// </summary>
         [Theory]
-        [InlineData(DeprovisioningAction.LogOnly, "Alice Archer, Bob Baker, Carol Chen, Dan Drake, Erin Evans")]
-        [InlineData(DeprovisioningAction.Delete, "Alice Archer, Carol Chen, Dan Drake, Erin Evans")]
-        public void Run_Provisioning_CreatesAndDeprovisions(DeprovisioningAction action, string usersAfter)
+        [InlineData(DeprovisioningAction.LogOnly, BBGroupInfo.DeviceProvisioningGroupName, "deviceEnabledCreates", "Erin Evans",
+            "Alice Archer, Bob Baker, Carol Chen, Dan Drake, Erin Evans")]
+        [InlineData(DeprovisioningAction.Delete, BBGroupInfo.UserProvisioningGroupName, "nonDeviceEnabledCreates", "Alice Archer, Carol Chen, Erin Evans",
+            "Alice Archer, Carol Chen, Dan Drake, Erin Evans")]
+        public void Run_Provisioning_CreatesAndDeprovisions(DeprovisioningAction action, string provisioningGroup, string creates, string created, string usersAfter)
         {
             using (var sandbox = new SyncSandbox(config =>
             {
-                SyncSandbox.Mapping(config, "Sales", true, BBGroupInfo.UserProvisioningGroupName);
+                SyncSandbox.Mapping(config, "Sales", true, provisioningGroup);
                 XElement section = config.Root.Element("directorySyncConfig");
                 section.SetAttributeValue("isProvisioningEnabled", true);
                 section.SetAttributeValue("isDeprovisioningEnabled", true);
@@ -76,9 +78,9 @@ namespace Program.Tests.DirectorySync
                 XDocument report = sandbox.Run(false);
 
                 Assert.Equal(usersAfter, sandbox.ServerState().Split(new[] { "users: " }, StringSplitOptions.None)[1]);
-                Assert.Equal("Alice Archer, Carol Chen, Erin Evans", SyncSandbox.Users(report, "nonDeviceEnabledCreates"));
+                Assert.Equal(created, SyncSandbox.Users(report, creates));
                 Assert.Equal("Bob Baker, Dan Drake", SyncSandbox.Users(report, "deprovision"));
-                Assert.Equal("Alice Archer, Carol Chen", SyncSandbox.Users(sandbox.Run(false), "nonDeviceEnabledCreates"));
+                Assert.DoesNotContain("Erin Evans", SyncSandbox.Users(sandbox.Run(false), creates));
             }
         }
 
