@@ -2,13 +2,14 @@
 // file (accounts, authenticators, properties, IT policies, server pools, users with their devices,
 // groups with their members) and changed by assign, unassign, create and delete for the life of the
 // process. Each public method answers the operation whose request type it takes. A created Active
-// Directory user gets the externalUid of its account in the directory stand-in's LDIF file (named by
-// DIRECTORY_STANDIN_LDIF), as a server takes it from the directory.
+// Directory user gets the externalUid of its account in the directory stand-in (stubs/DirectoryServices,
+// LDIF named by DIRECTORY_STANDIN_LDIF), as a server takes it from the directory.
 using System;
 using System.Collections.Generic;
-using System.IO;
+using System.DirectoryServices;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Xml.Linq;
 using BWSProxy;
@@ -299,21 +300,26 @@ namespace BwsServer
                 new XAttribute("authenticator", A(auth, "uid")),
                 new XAttribute("loginName", a.loginName),
                 Attribute("domain", a.domain),
-                Attribute("externalUid", Eq(A(auth, "name"), "Active Directory") ? DirectoryGuid(a.loginName) : null),
+                Attribute("externalUid", Eq(A(auth, "name"), "Active Directory") ? DirectoryGuid(a.domain, a.loginName) : null),
                 Attribute("email", email),
                 Attribute("userDN", deviceEnabled ? n.accountAttributes.userDistinguishedName : null),
                 Attribute("pool", deviceEnabled ? A(All("pool").FirstOrDefault(), "uid") : null)));
             return Individual(Success, null);
         }
 
-        // The objectGUID, in hex as the seed's externalUid values, of the LDIF entry with that sAMAccountName.
-        private static string DirectoryGuid(string loginName)
+        // The objectGUID, in hex as the seed's externalUid values, of the account with that sAMAccountName
+        // in the directory stand-in's domain; null when the directory has none.
+        private static string DirectoryGuid(string domain, string loginName)
         {
-            string file = Environment.GetEnvironmentVariable("DIRECTORY_STANDIN_LDIF");
-            string[] entry = !File.Exists(file) ? null : File.ReadAllText(file).Replace("\r", "").Split(new[] { "\n\n" }, StringSplitOptions.None)
-                .Select(e => e.Split('\n')).FirstOrDefault(lines => lines.Any(l => Eq(l, "sAMAccountName: " + loginName)));
-            string guid = entry == null ? null : entry.FirstOrDefault(l => l.StartsWith("objectGUID:: "));
-            return guid == null ? null : BitConverter.ToString(Convert.FromBase64String(guid.Substring(13))).Replace("-", "").ToLowerInvariant();
+            try
+            {
+                SearchResult account = new DirectorySearcher(new DirectoryEntry("LDAP://" + domain), "(sAMAccountName=" + loginName + ")").FindOne();
+                return account == null ? null : BitConverter.ToString((byte[])account.Properties["objectGUID"][0]).Replace("-", "").ToLowerInvariant();
+            }
+            catch (COMException)
+            {
+                return null;
+            }
         }
 
         public DeleteUsersResponse deleteUsers(DeleteUsersRequest r)

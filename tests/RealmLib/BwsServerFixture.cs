@@ -48,9 +48,6 @@ namespace Program.Tests.RealmLib
             {
                 UseShellExecute = false, RedirectStandardOutput = true
             };
-            // The directory stand-in's LDIF, which the server reads the directory ids of created users from.
-            psi.EnvironmentVariables["DIRECTORY_STANDIN_LDIF"] = Environment.GetEnvironmentVariable("DIRECTORY_STANDIN_LDIF") ??
-                Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "directory.ldif");
             Process server = Process.Start(psi);
             string line = server.StandardOutput.ReadLine();
             if (line == null || !line.StartsWith("Listening"))
