@@ -9,9 +9,12 @@ namespace VelneTro.Brk.RealmLib
     {
         /// <summary>
         /// One proxy instance is created per wrapper and shared by every call. The wrapper owns it
-        /// and disposes it.
+        /// and disposes it. Its requests, and only they, ignore an untrusted root certificate.
         /// </summary>
-        private readonly BWSProxy.BWSService coreWS = new BWSProxy.BWSService();
+        private readonly BWSProxy.BWSService coreWS = new BWSProxy.BWSService
+        {
+            ServerCertificateValidationCallback = VelneTro.BRK.BRKCommon.X509Utilities.ValidateCertIgnoreUntrustedRoot
+        };
 
         /// <summary>
         /// Wrapper method for BWSService's getter Url

@@ -29,8 +29,6 @@ namespace VelneTro.Brk.RealmLib
 
             // force .Net 3.5+ to use TLS; older versions would fall back on SSLv3 but our software should no longer do this
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls;
-            ServicePointManager.ServerCertificateValidationCallback +=
-                VelneTro.BRK.BRKCommon.X509Utilities.ValidateCertIgnoreUntrustedRoot;
             #endregion
         }
         #endregion
@@ -109,7 +107,9 @@ namespace VelneTro.Brk.RealmLib
         public override bool SetupSsoAuthentication()
         {
             this.useBasSso = true;
-            return this.SetupAuthentication(AuthType.ActiveDirectory, null, null, null);
+            bool result = this.SetupAuthentication(AuthType.ActiveDirectory, null, null, null);
+            this.useBasSso = false;
+            return result;
         }
 
         public override bool SetupAuthentication(AuthType authType, string userName, string password, string logOnDomain)
@@ -168,6 +168,7 @@ namespace VelneTro.Brk.RealmLib
                 {
                     string encodedUserName = resp.encodedUsername;
                     this.coreWS.Credentials = new NetworkCredential(encodedUserName, password);
+                    this.Authenticated = false;
 
                     // perform some call to make sure everything is OK
                     EchoRequest testReq = new EchoRequest();
@@ -973,13 +974,13 @@ namespace VelneTro.Brk.RealmLib
 
         private UserAttributes CreateADUserAttributes(string logOnName, string logOnDomain, string displayName)
         {
-            UserAttributes userAttributes = null; // must have log on name and log on domain
+            UserAttributes userAttributes = null; // must have log on name, log on domain and an Active Directory authenticator
             if (!string.IsNullOrEmpty(logOnName) && !string.IsNullOrEmpty(logOnDomain))
             {
-                userAttributes = new UserAttributes();
                 Authenticator adAuth = this.GetAuthenticator(AuthType.ActiveDirectory);
                 if (null != adAuth)
                 {
+                    userAttributes = new UserAttributes();
                     userAttributes.authenticator = adAuth;
                     userAttributes.loginName = logOnName;
                     userAttributes.domain = logOnDomain;
@@ -1181,7 +1182,7 @@ namespace VelneTro.Brk.RealmLib
                     if (tie.InnerException != null && tie.InnerException.GetType() == typeof(System.Net.WebException))
                     {
                         WebException we = (WebException)tie.InnerException;
-                        if (we.Message.Contains("Could not create SSL/TLS secure channel") && retryCount < MaxRetryAttempts)
+                        if (we.Status == WebExceptionStatus.SecureChannelFailure && retryCount < MaxRetryAttempts)
                         {
                             VelneTro.BRK.BRKCommon.Logger.Debug("Retrying BWS call: {0}", method.Method.Name);
                             continue;
@@ -1190,6 +1191,8 @@ namespace VelneTro.Brk.RealmLib
                         this.ErrorCount += 1;
                         break;
                     }
+                    this.LastError = tie.InnerException.Message;
+                    this.ErrorCount += 1;
                 }
                 break;
             }

@@ -5,11 +5,15 @@ namespace VelneTro.Brk.RealmLib
 {
     /// <summary>
     /// Thin, overridable wrapper around the generated utility web service proxy, so callers can
-    /// replace it in tests. Disposing it disposes the proxy.
+    /// replace it in tests. Disposing it disposes the proxy. Its requests, and only they, ignore an
+    /// untrusted root certificate.
     /// </summary>
     public class BwsUtilWrapper : IDisposable
     {
-        private BWSUtilService utilWS = new BWSUtilService();
+        private BWSUtilService utilWS = new BWSUtilService
+        {
+            ServerCertificateValidationCallback = VelneTro.BRK.BRKCommon.X509Utilities.ValidateCertIgnoreUntrustedRoot
+        };
 
         public virtual Uri Url
         {

@@ -38,6 +38,11 @@ namespace VelneTro.Brk.RealmLib
             {
                 userFound = false;
             }
+            finally
+            {
+                searcher.Dispose();
+                entry.Dispose();
+            }
 
             return userFound;
         }
@@ -57,16 +62,18 @@ namespace VelneTro.Brk.RealmLib
             }
             catch (WebException we)
             {
-                // Only a timeout earns a single retry after a one second pause. Any other
-                // WebException leaves the result false. A retry that also fails returns false
-                // rather than throwing.
-                if (we.Message.Contains("The operation has timed out"))
+                // Only a timeout earns a single retry, with a new request, after a one second
+                // pause. Any other WebException leaves the result false. A retry that also fails
+                // returns false rather than throwing.
+                if (we.Status == WebExceptionStatus.Timeout)
                 {
                     {
                         Thread.Sleep(retryCheckForUrlTimeout); // milliseconds
 
                         try
                         {
+                            webRequest = WebRequest.Create(uri);
+                            webRequest.Timeout = checkForUrlTimeout;
                             response = webRequest.GetResponse();
                             urlCheck = true;
                         }

@@ -148,6 +148,16 @@ namespace BWSProxy {
             this.Url = "https://bws-test-server.example:8082/enterprise/admin/ws";
         }
         
+        /// <remarks>Checks the server certificate of this service's requests only.</remarks>
+        public System.Net.Security.RemoteCertificateValidationCallback ServerCertificateValidationCallback;
+        
+        /// <remarks/>
+        protected override System.Net.WebRequest GetWebRequest(System.Uri uri) {
+            System.Net.HttpWebRequest request = ((System.Net.HttpWebRequest)(base.GetWebRequest(uri)));
+            request.ServerCertificateValidationCallback = this.ServerCertificateValidationCallback;
+            return request;
+        }
+        
         /// <remarks/>
         public event assignGroupsToGroupCompletedEventHandler assignGroupsToGroupCompleted;
         

@@ -6,6 +6,16 @@ namespace BWSProxy {
     [System.Web.Services.WebServiceBindingAttribute(Name="BWSUtilBinding", Namespace="http://ws.torrora.com/enterprise/admin")]
     public partial class BWSUtilService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        /// <remarks>Checks the server certificate of this service's requests only.</remarks>
+        public System.Net.Security.RemoteCertificateValidationCallback ServerCertificateValidationCallback;
+        
+        /// <remarks/>
+        protected override System.Net.WebRequest GetWebRequest(System.Uri uri) {
+            System.Net.HttpWebRequest request = ((System.Net.HttpWebRequest)(base.GetWebRequest(uri)));
+            request.ServerCertificateValidationCallback = this.ServerCertificateValidationCallback;
+            return request;
+        }
+        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("GetEncodedUsernameResponse", Namespace="http://ws.torrora.com/enterprise/admin", IsNullable=true)]

@@ -19,7 +19,7 @@ namespace System.DirectoryServices
         Subtree = 2
     }
 
-    public class DirectorySearcher
+    public class DirectorySearcher : IDisposable
     {
         private readonly DirectoryEntry searchRoot;
 
@@ -56,6 +56,10 @@ namespace System.DirectoryServices
         public SearchResultCollection FindAll()
         {
             return new SearchResultCollection(Search(SizeLimit));
+        }
+
+        public void Dispose()
+        {
         }
 
         private List<SearchResult> Search(int limit)

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Net;
 using VelneTro.Brk.RealmLib;
 using Xunit;
 
@@ -32,7 +33,8 @@ namespace Program.Tests.RealmLib
         public void SignInChecksTheCredentialsAndReadsTheServerProperties(
             AuthType authType, string user, string password, string logOnDomain, int signedIn, string error)
         {
-            BBDomainCollection domains = servers.Domains(servers.FirstPort);
+            // Signed in as admin first: a second sign-in replaces it.
+            BBDomainCollection domains = SignedIn(servers.FirstPort);
 
             Assert.Equal(signedIn, domains.SetupAuthentication(authType, user, password, logOnDomain, false));
 
@@ -49,6 +51,18 @@ namespace Program.Tests.RealmLib
                 Assert.StartsWith(error, domain.LastError);
                 Assert.Empty(domain.GetGroupNames());
             }
+        }
+
+        [Fact]
+        public void OnlyTheServerRequestsIgnoreItsUntrustedRoot()
+        {
+            SignedIn(servers.FirstPort);
+            HttpWebRequest other = (HttpWebRequest)WebRequest.Create("https://127.0.0.1:" + servers.FirstPort + "/");
+            other.ConnectionGroupName = "other";
+
+            WebException refused = Assert.Throws<WebException>(() => other.GetResponse().Close());
+
+            Assert.NotEqual(WebExceptionStatus.ProtocolError, refused.Status);
         }
 
         [Fact]
