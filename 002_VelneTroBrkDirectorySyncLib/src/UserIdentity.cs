@@ -198,14 +198,15 @@ namespace VelneTro.Brk.DirectorySyncLib
         /// <inheritdoc/>
         public override int GetHashCode()
         {
-            // Hashing includes DisplayName and both GUID and Email, so two instances that Equals
-            // treats as equal can hash differently; the hash comparers below hash one field only
-            // for that reason.
-            int guidHashCode = this.ObjectGuid == null ? 0 : this.ObjectGuid.ToUpperInvariant().GetHashCode();
-            int emailHashCode = this.Email == null ? 0 : this.Email.ToUpperInvariant().GetHashCode();
-            int displayHashCode = this.DisplayName == null ? 0 : this.DisplayName.ToUpperInvariant().GetHashCode();
+            // Hashes the field that Equals decides by: the ObjectGuid when there is one, otherwise
+            // the Email, so users with the same GUID hash alike whatever their other fields.
+            // A user with a GUID and one with only the same email still hash differently.
+            if (!string.IsNullOrEmpty(this.ObjectGuid))
+            {
+                return this.ObjectGuid.ToUpperInvariant().GetHashCode();
+            }
 
-            return guidHashCode ^ emailHashCode ^ displayHashCode;
+            return this.Email == null ? 0 : this.Email.ToUpperInvariant().GetHashCode();
         }
 
         #endregion

@@ -12,9 +12,9 @@ namespace VelneTro.Brk.DirectorySyncLib
         /// <inheritdoc/>
         public bool Equals(UserIdentity x, UserIdentity y)
         {
-            // Equality follows UserIdentity.Equals, GUID first then Email, while the hash uses
-            // only Email.
-            return x.Equals(y);
+            // Equality follows UserIdentity.Equals, GUID first then Email, among users with the
+            // same Email, the one field that the hash uses.
+            return x.Equals(y) && string.Equals(x.Email, y.Email, System.StringComparison.OrdinalIgnoreCase);
         }
 
         /// <inheritdoc/>

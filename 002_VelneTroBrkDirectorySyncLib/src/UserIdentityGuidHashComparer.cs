@@ -12,15 +12,16 @@ namespace VelneTro.Brk.DirectorySyncLib
         /// <inheritdoc/>
         public bool Equals(UserIdentity x, UserIdentity y)
         {
-            // Equality follows UserIdentity.Equals, while the hash uses only ObjectGuid.
-            return x.Equals(y);
+            // Equality follows UserIdentity.Equals among users with the same ObjectGuid, the one
+            // field that the hash uses.
+            return x.Equals(y) && string.Equals(x.ObjectGuid, y.ObjectGuid, System.StringComparison.OrdinalIgnoreCase);
         }
 
         /// <inheritdoc/>
         public int GetHashCode(UserIdentity obj)
         {
-            // Users without an ObjectGuid all hash to 0, so they still reach Equals and can match
-            // by Email.
+            // Users without an ObjectGuid all hash to 0, so two of them still reach Equals and can
+            // match by Email.
             if (obj.ObjectGuid != null)
             {
                 return obj.ObjectGuid.ToUpperInvariant().GetHashCode();
