@@ -328,8 +328,9 @@ namespace VelneTro.BRK.BRKCommon
 				} 
 				// Example output: "(03/07 14:05:09.042):{0x01A4:7} [INFO] text". The native thread
 				// id is shown in hex and the managed id in decimal. The date omits the year.
+				DateTime now = DateTime.Now;
 				logLine = String.Format("({0:00}/{1:00} {2:00}:{3:00}:{4:00}.{5:000}):{{0x{6,4:X}:{7}}} [{8:s}] {9}",
-					DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second, DateTime.Now.Millisecond, 
+					now.Month, now.Day, now.Hour, now.Minute, now.Second, now.Millisecond, 
 					AppDomain.GetCurrentThreadId().ToString("X").PadLeft(4, '0'), System.Threading.Thread.CurrentThread.ManagedThreadId, levelName, msg);
 
 				if(rollingTextWriter != null)
@@ -351,8 +352,9 @@ namespace VelneTro.BRK.BRKCommon
 				{
 					messageFormat = String.Format(messageFormat, arguments);
 				} 
+				DateTime now = DateTime.Now;
 				logLine = String.Format("({0:00}/{1:00} {2:00}:{3:00}:{4:00}) {5}",
-					DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second, messageFormat);
+					now.Month, now.Day, now.Hour, now.Minute, now.Second, messageFormat);
 				// Console lines go to stderr, keeping stdout free for program output.
 				consoleWriter.WriteLineToError(logLine);
 			}

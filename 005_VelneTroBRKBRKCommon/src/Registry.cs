@@ -63,20 +63,23 @@ namespace VelneTro.BRK.BRKCommon
 			if (registryKey == null)
 				return defaultValue;
 
-			object rawValue = registryKey.GetValue(valueName);
-
-			if (rawValue == null)
-				return defaultValue;
-
-			// The kind check comes after the null check, so a missing value never reaches
-			// GetValueKind.
-			if (registryKey.GetValueKind(valueName) != RegistryValueKind.String)
+			using (registryKey)
 			{
-				Exception re = new ApplicationException("Registry value '" + valueName + "'is not a string");
-				throw re;
-			}
+				object rawValue = registryKey.GetValue(valueName);
 
-			return (string)rawValue;
+				if (rawValue == null)
+					return defaultValue;
+
+				// The kind check comes after the null check, so a missing value never reaches
+				// GetValueKind.
+				if (registryKey.GetValueKind(valueName) != RegistryValueKind.String)
+				{
+					Exception re = new ApplicationException("Registry value '" + valueName + "'is not a string");
+					throw re;
+				}
+
+				return (string)rawValue;
+			}
 		}
 
 		public virtual int GetLocalMachineKeyInteger(string key, string value)
@@ -109,18 +112,21 @@ namespace VelneTro.BRK.BRKCommon
 			if (registryKey == null)
 				return defaultValue;
 
-			object rawValue = registryKey.GetValue(valueName);
-
-			if (rawValue == null)
-				return defaultValue;
-
-			if (registryKey.GetValueKind(valueName) != RegistryValueKind.DWord)
+			using (registryKey)
 			{
-				Exception re = new ApplicationException("Registry value '" + valueName + "'is not an integer");
-				throw re;
-			}
+				object rawValue = registryKey.GetValue(valueName);
 
-			return (int)rawValue;
+				if (rawValue == null)
+					return defaultValue;
+
+				if (registryKey.GetValueKind(valueName) != RegistryValueKind.DWord)
+				{
+					Exception re = new ApplicationException("Registry value '" + valueName + "'is not an integer");
+					throw re;
+				}
+
+				return (int)rawValue;
+			}
 		}
 
 		public virtual bool DoesLocalMachineKeyContainValue(string key, string valueName)
@@ -138,24 +144,29 @@ namespace VelneTro.BRK.BRKCommon
 			if (registryKey == null)
 				return false;
 
-			return (!(registryKey.GetValue(valueName, null) == null));
+			using (registryKey)
+			{
+				return (!(registryKey.GetValue(valueName, null) == null));
+			}
 		}
 
 		/// <summary>
 		/// Walks a backslash-separated path one segment at a time. Empty segments are skipped, so
 		/// "A\\\\B" and "\\A\\B" resolve like "A\\B". Returns null as soon as any segment is
-		/// missing.
+		/// missing. Keys are opened writable only for a write; each key on the path but the hive
+		/// is closed once the next one is open.
 		/// </summary>
-		private RegistryKey GetRegistryKeyFromRegistryKey(string keyToGet, RegistryKey keyToSearchIn)
+		private RegistryKey GetRegistryKeyFromRegistryKey(string keyToGet, RegistryKey keyToSearchIn, bool writable = false)
 		{
 			RegistryKey regKey = keyToSearchIn;
 			foreach (string keyPath in keyToGet.Split(new char[] { '\\' }))
 			{
 				if (keyPath.Length > 0)
 				{
-					// Subkeys are opened writable even for reads, so reads need write access to
-					// every key on the path.
-					regKey = regKey.OpenSubKey(keyPath, true);
+					RegistryKey subKey = regKey.OpenSubKey(keyPath, writable);
+					if (regKey != keyToSearchIn)
+						regKey.Close();
+					regKey = subKey;
 				}
 				if (regKey == null)
 					break;
@@ -216,7 +227,7 @@ namespace VelneTro.BRK.BRKCommon
 
 			// The lookup is repeated in create mode so that an existing key is reused before any
 			// key is created.
-			RegistryKey keyToSetIn = GetRegistryKeyFromRegistryKey(keyPath, parentKey);
+			RegistryKey keyToSetIn = GetRegistryKeyFromRegistryKey(keyPath, parentKey, true);
 			if (keyToSetIn == null)
 			{
 				if (allowCreationOfKeyAndValue)
@@ -230,32 +241,35 @@ namespace VelneTro.BRK.BRKCommon
 				}
 			}
 
-			if (keyToSetIn.GetValue(valueName, null) != null)
+			using (keyToSetIn)
 			{
-				if (!allowOverwritingExistingValue)
+				if (keyToSetIn.GetValue(valueName, null) != null)
 				{
-					Exception re = new ApplicationException("Value '" + valueName + "' already exists for Key path '" + keyPath + "'.");
-					throw re;
+					if (!allowOverwritingExistingValue)
+					{
+						Exception re = new ApplicationException("Value '" + valueName + "' already exists for Key path '" + keyPath + "'.");
+						throw re;
+					}
+					else
+					{
+						if (keyToSetIn.GetValueKind(valueName) != RegistryValueKind.String)
+						{
+							Exception re = new ApplicationException("Value type is not a string for Key path '" + keyPath + "' and value name '" + valueName + "'.");
+							throw re;
+						}
+					}
 				}
 				else
 				{
-					if (keyToSetIn.GetValueKind(valueName) != RegistryValueKind.String)
+					if (!allowCreationOfKeyAndValue)
 					{
-						Exception re = new ApplicationException("Value type is not a string for Key path '" + keyPath + "' and value name '" + valueName + "'.");
+						Exception re = new ApplicationException("Value '" + valueName + "' not found in Key path '" + keyPath + "'.");
 						throw re;
 					}
 				}
-			}
-			else
-			{
-				if (!allowCreationOfKeyAndValue)
-				{
-					Exception re = new ApplicationException("Value '" + valueName + "' not found in Key path '" + keyPath + "'.");
-					throw re;
-				}
-			}
 
-			keyToSetIn.SetValue(valueName, value, RegistryValueKind.String);
+				keyToSetIn.SetValue(valueName, value, RegistryValueKind.String);
+			}
 		}
 	
 		public virtual void UpdateLocalMachineInteger(string key, string valueName, int value)
@@ -306,7 +320,7 @@ namespace VelneTro.BRK.BRKCommon
 				throw re;
 			}
 
-			RegistryKey keyToSetIn = GetRegistryKeyFromRegistryKey(keyPath, parentKey);
+			RegistryKey keyToSetIn = GetRegistryKeyFromRegistryKey(keyPath, parentKey, true);
 			if (keyToSetIn == null)
 			{
 				if (allowCreationOfKeyAndValue)
@@ -320,32 +334,35 @@ namespace VelneTro.BRK.BRKCommon
 				}
 			}
 
-			if (keyToSetIn.GetValue(valueName, null) != null)
+			using (keyToSetIn)
 			{
-				if (!allowOverwritingExistingValue)
+				if (keyToSetIn.GetValue(valueName, null) != null)
 				{
-					Exception re = new ApplicationException("Value '" + valueName + "' already exists for Key path '" + keyPath + "'.");
-					throw re;
+					if (!allowOverwritingExistingValue)
+					{
+						Exception re = new ApplicationException("Value '" + valueName + "' already exists for Key path '" + keyPath + "'.");
+						throw re;
+					}
+					else
+					{
+						if (keyToSetIn.GetValueKind(valueName) != RegistryValueKind.DWord)
+						{
+							Exception re = new ApplicationException("Value type is not an integer for Key path '" + keyPath + "' and value name '" + valueName + "'.");
+							throw re;
+						}
+					}
 				}
 				else
 				{
-					if (keyToSetIn.GetValueKind(valueName) != RegistryValueKind.DWord)
+					if (!allowCreationOfKeyAndValue)
 					{
-						Exception re = new ApplicationException("Value type is not an integer for Key path '" + keyPath + "' and value name '" + valueName + "'.");
+						Exception re = new ApplicationException("Value '" + valueName + "' not found in Key path '" + keyPath + "'.");
 						throw re;
 					}
 				}
-			}
-			else
-			{
-				if (!allowCreationOfKeyAndValue)
-				{
-					Exception re = new ApplicationException("Value '" + valueName + "' not found in Key path '" + keyPath + "'.");
-					throw re;
-				}
-			}
 
-			keyToSetIn.SetValue(valueName, value, RegistryValueKind.DWord);
+				keyToSetIn.SetValue(valueName, value, RegistryValueKind.DWord);
+			}
 		}
 
 		/// <summary>
@@ -366,6 +383,8 @@ namespace VelneTro.BRK.BRKCommon
 				}
 				if (foundKey == null)
 					foundKey = keyToStartSearchingIn.CreateSubKey(keyPath);
+				if (keyToStartSearchingIn != keyToSearchIn && keyToStartSearchingIn != foundKey)
+					keyToStartSearchingIn.Close();
 				keyToStartSearchingIn = foundKey;
 			}
 			return keyToStartSearchingIn;
@@ -396,7 +415,7 @@ namespace VelneTro.BRK.BRKCommon
 			{
 				// For "A\\B\\C" the parent is "A\\B" and the deleted subtree is "C".
 				string parentPath = String.Join("\\", keys, 0, keys.Length - 1);
-				parentKey = GetRegistryKeyFromRegistryKey(parentPath, parentKey);
+				parentKey = GetRegistryKeyFromRegistryKey(parentPath, parentKey, true);
 				if (parentKey == null)
 				{
 					return;
@@ -429,7 +448,7 @@ namespace VelneTro.BRK.BRKCommon
 
 			if (keyPath != null && keyPath.Length > 0)
 			{
-				parentKey = GetRegistryKeyFromRegistryKey(keyPath, parentKey);
+				parentKey = GetRegistryKeyFromRegistryKey(keyPath, parentKey, true);
 				if (parentKey == null)
 				{
 					return;

@@ -133,13 +133,12 @@ namespace VelneTro.BRK.BRKCommon
 			if (currentDate.CompareTo(DateTime.Today) != 0)
 			{
 				needToRollover = true;
-				// A new day resets numbering to 1 before the size check below, so both conditions
-				// can apply on the same write.
+				// A new day starts again at file 1; the old day's file size does not count.
 				currentFileNumber = 1;
 			}
 			// Rolls only below the daily file cap. A write larger than the whole limit, or a write
 			// into an empty file, stays in the current file.
-			if ((currentFileNumber < numberOfFilesPerDayLimit)
+			else if ((currentFileNumber < numberOfFilesPerDayLimit)
 				&& (fileSizeLimit > 0)
 				&& ((fileStream.Position + numberOfBytesToAdd) > fileSizeLimit)
 				&& (numberOfBytesToAdd <= fileSizeLimit)
