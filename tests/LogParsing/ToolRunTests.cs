@@ -68,6 +68,14 @@ namespace LogParsing.Tests
                 Assert.Contains("Error: log folder", Get<TextBox>(f, "consoleBox").Text);
                 Assert.False(Get<Button>(f, "ViewButton").Enabled);
                 Assert.NotEqual(0, Get<ProcessCaller>(f, "processCaller").GetExitStatus());
+
+                // A tool that cannot be started ends the run too.
+                File.Delete(Path.Combine(Dir, "Messageflow.exe"));
+                File.WriteAllText(Path.Combine(Dir, "Messageflow.exe"), "");
+                Get<Button>(f, "RunButton").PerformClick();
+                WaitForEnd(f);
+                Assert.False(Get<Button>(f, "CancelButton").Enabled);
+                Assert.True(Get<TabPage>(f, "MsgFlow").Enabled);
             });
         }
 

@@ -758,6 +758,7 @@ namespace LogParsingGUI
 
         private void processCaller_Failed(object sender, ThreadExceptionEventArgs e)
         {
+            processCompletedOrCanceled(sender, e);
             ViewButton.Enabled = false;
         }
 
