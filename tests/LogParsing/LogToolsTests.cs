@@ -150,6 +150,11 @@ namespace LogParsing.Tests
                 }
                 Assert.False(Get<TabPage>(f, "MapiCdo").Enabled);
 
+                // Domino alone leaves Run off on Delayed, the saved tool.
+                WhenShown<MsgPlatform>(p => { p.setVal("Domino"); p.Close(); });
+                Click(f, "MsgPlatformItem");
+                Assert.False(Get<Button>(f, "RunButton").Enabled);
+
                 WhenShown<MsgPlatform>(p => { p.setVal("Exchange"); p.Close(); });
                 Click(f, "MsgPlatformItem");
                 foreach (string tool in tools)
@@ -157,7 +162,7 @@ namespace LogParsing.Tests
                     Assert.True(Get<ToolStripMenuItem>(f, tool).Enabled);
                 }
                 Assert.True(Get<TabPage>(f, "MapiCdo").Enabled);
-            }, "MsgPlatform", "GroupWise");
+            }, "MsgPlatform", "GroupWise", "Tool", "Delayed");
         }
     }
 

@@ -268,10 +268,10 @@ namespace LogParsingGUI
                 this.CalSync.Enabled = true;
                 CalParseWarning.Text = "";
                 CalDiffWarning.Text = "";
-                 // The run button is turned on for every tool when either platform is selected;
-                 // the Exchange block below then calls RunButtonEnable, which may correct it for
-                 // the current tab.
-                 RunButton.Enabled = true;
+                 // The run button is turned on for every tool when either platform is selected,
+                 // except a tool that needs Exchange when Exchange is not selected; the Exchange
+                 // block below then calls RunButtonEnable, which may correct it for the current tab.
+                 RunButton.Enabled = msg.getExchangeSelect() || !(Currtab == "Delayed" || Currtab == "MapiCdo" || Currtab == "UserAct");
 
 
             }
