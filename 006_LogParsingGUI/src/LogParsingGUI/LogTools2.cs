@@ -307,7 +307,8 @@ namespace LogParsingGUI
                 }
 
             }
-            foreach (Control toolItem in this.ToolsTabs.Controls)
+            // A copy is walked, as the pages move out of ToolsTabs below.
+            foreach (Control toolItem in new System.Collections.ArrayList(this.ToolsTabs.Controls))
             {
                 if (toolItem.Name != "MainPg" && toolItem.Name != "console" && toolItem.Name != toolName && toolItem is TabPage)
                 {
@@ -322,10 +323,7 @@ namespace LogParsingGUI
                     this.CurrTabCtrl = Toolctrl;
                     this.RunButton.Enabled = true;
                     // Moves every tool tab except the main page, the console and the chosen tool
-                    // out to tempTabControl, so only one tool tab is shown at a time. Removing the
-                    // page from ToolsTabs.Controls while the foreach walks that same collection
-                    // changes it during enumeration, so edits here must keep the loop over a
-                    // collection that is not being modified.
+                    // out to tempTabControl, so only one tool tab is shown at a time.
                     RunButtonEnable();
                     
                 }
@@ -693,8 +691,8 @@ namespace LogParsingGUI
 
             // Same tab swap as ToolNameCheck, but driven by the list on the main page: every tab
             // other than console and the main page is parked in tempTabControl, then the chosen
-            // one is brought back. This loop also removes from the collection it enumerates.
-            foreach (Control toolItem in this.ToolsTabs.Controls)
+            // one is brought back. A copy is walked, as the pages move out of ToolsTabs.
+            foreach (Control toolItem in new System.Collections.ArrayList(this.ToolsTabs.Controls))
             {
                 if (toolItem.Name != "console" && toolItem.Name != "MainPg")
                 {
