@@ -156,7 +156,7 @@ namespace VelneTro.BRK.BRKCommon
 			return (registryKey.GetValue(valueName, null) != null);
 		}
 
-		private RegistryKey GetRegistryKeyFromRegistryKey(string keyToGet, RegistryKey keyToSearchIn)
+		private RegistryKey GetRegistryKeyFromRegistryKey(string keyToGet, RegistryKey keyToSearchIn, bool writable = false)
 		{
 			RegistryKey returnKey = keyToSearchIn;
 			string[] keyArray = keyToGet.Split(new char[] { Path.DirectorySeparatorChar });
@@ -164,7 +164,12 @@ namespace VelneTro.BRK.BRKCommon
 			{
 				if (subKey.Length > 0)
 				{
-					returnKey = returnKey.OpenSubKey(subKey, true);
+					RegistryKey parentKey = returnKey;
+					returnKey = returnKey.OpenSubKey(subKey, writable);
+					if (parentKey != keyToSearchIn)
+					{
+						parentKey.Close();
+					}
 				}
 
 				if (returnKey == null)
@@ -220,7 +225,7 @@ namespace VelneTro.BRK.BRKCommon
 			}
 
 			// Get the key where we should set the string.
-			RegistryKey registryKey = GetRegistryKeyFromRegistryKey(keyPath, parentKey);
+			RegistryKey registryKey = GetRegistryKeyFromRegistryKey(keyPath, parentKey, true);
 			if (registryKey == null)
 			{
 				if (allowCreationOfKeyAndValue)
@@ -306,7 +311,7 @@ namespace VelneTro.BRK.BRKCommon
 			}
 
 			// Get the key where we should set the integer.
-			RegistryKey registryKey = GetRegistryKeyFromRegistryKey(keyPath, parentKey);
+			RegistryKey registryKey = GetRegistryKeyFromRegistryKey(keyPath, parentKey, true);
 			if (registryKey == null)
 			{
 				if (allowCreationOfKeyAndValue)
@@ -363,6 +368,10 @@ namespace VelneTro.BRK.BRKCommon
 				{
 					currentKey = returnKey.CreateSubKey(subKey);
 				}
+				if (currentKey != returnKey && returnKey != keyToSearchIn)
+				{
+					returnKey.Close();
+				}
 				returnKey = currentKey;
 			}
 			return returnKey;
@@ -391,7 +400,7 @@ namespace VelneTro.BRK.BRKCommon
 			{
 				// Join the blocks into a string path, go up to 1 before the last block.
 				string joinedKeyPath = string.Join("\\", splitKeyPath, 0, splitKeyPath.Length - 1);
-				parentKey = GetRegistryKeyFromRegistryKey(joinedKeyPath, parentKey);
+				parentKey = GetRegistryKeyFromRegistryKey(joinedKeyPath, parentKey, true);
 
 				// If we failed to get the parent key, just leave because we cant do
 				// anything.
@@ -425,7 +434,7 @@ namespace VelneTro.BRK.BRKCommon
 
 			if (keyPath != null && keyPath.Length > 0)
 			{
-				parentKey = GetRegistryKeyFromRegistryKey(keyPath, parentKey);
+				parentKey = GetRegistryKeyFromRegistryKey(keyPath, parentKey, true);
 
 				// If we failed to get the parent key, just leave because we cant do
 				// anything.
