@@ -117,6 +117,7 @@ namespace LogParsingGUI
             {
                 this.debugfile.Text = openFileDialog1.FileName;
             }
+            openFileDialog1.Dispose();
         }
 
         // for debugfile change

@@ -177,6 +177,7 @@ namespace LogParsingGUI
                 proc.StartInfo = procStartInfo;
                 proc.Start();
                 proc.WaitForExit();
+                proc.Dispose();
             }
             catch (Exception objException)
             {
@@ -242,7 +243,9 @@ namespace LogParsingGUI
                         fb.SelectedPath = dirNames[0];
                 }
             }
-            if (fb.ShowDialog() == DialogResult.OK)
+            DialogResult result = fb.ShowDialog();
+            fb.Dispose();
+            if (result == DialogResult.OK)
                 return fb.SelectedPath;
             // On cancel the field keeps its current text.
             return ctrl.Text;

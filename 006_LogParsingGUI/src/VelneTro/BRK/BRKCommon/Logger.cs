@@ -441,8 +441,9 @@ namespace VelneTro.BRK.BRKCommon
 				{
 					msg = string.Format(msg, arguments);
 				}
+				DateTime now = DateTime.Now;
 				string logMessage = String.Format("({0:00}/{1:00} {2:00}:{3:00}:{4:00}.{5:000}):{{0x{6,4:X}:{7}}} [{8:s}] {9}",
-					DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second, DateTime.Now.Millisecond, AppDomain.GetCurrentThreadId().ToString("X").PadLeft(4, '0'), Thread.CurrentThread.ManagedThreadId, logLevel, msg);
+					now.Month, now.Day, now.Hour, now.Minute, now.Second, now.Millisecond, AppDomain.GetCurrentThreadId().ToString("X").PadLeft(4, '0'), Thread.CurrentThread.ManagedThreadId, logLevel, msg);
 				if (rollingTextWriter != null)
 				{
 					rollingTextWriter.WriteLine(logMessage);
