@@ -494,12 +494,14 @@ namespace VelneTro.Brk.DirectorySyncGUI
                     {
                         try
                         {
-                            // A port that is not a number is saved as 0. Convert.ToInt32 throws
-                            // OverflowException rather than FormatException for numbers outside
-                            // the int range, and that exception is not caught here.
+                            // A port that is not a number, or is outside the int range, is
+                            // saved as 0.
                             domainPort = Convert.ToInt32(dataGridViewRow.Cells[ColumnPortName].Value);
                         }
                         catch (FormatException)
+                        {
+                        }
+                        catch (OverflowException)
                         {
                         }
                     }

@@ -300,11 +300,12 @@ namespace VelneTro.Brk.DirectorySyncGUI
 							int serverPort = 0;
 							
 							// An empty port counts as 0, which matches a stored port of 0 ("not
-							// set"). The key press handler lets only digits and backspace be
+							// set"), and so does one too large for an int, which SaveChanges
+							// saves as 0. The key press handler lets only digits and backspace be
 							// typed.
 							if (!string.IsNullOrEmpty(this.textBoxPort.Text.Trim()))
 							{
-								serverPort = Convert.ToInt32(this.textBoxPort.Text.Trim());
+								int.TryParse(this.textBoxPort.Text.Trim(), out serverPort);
 							}
 							
 							// For example, a stored port of 389 and a box holding "389" leave Save
@@ -339,10 +340,14 @@ namespace VelneTro.Brk.DirectorySyncGUI
 				
 				try
 				{
-					// An empty port box raises FormatException, and the port is then saved as 0.
+					// An empty port box raises FormatException, a port too large for an int
+					// OverflowException, and the port is then saved as 0.
 					serverPort = Convert.ToInt32(this.textBoxPort.Text);
 				}
 				catch (FormatException)
+				{
+				}
+				catch (OverflowException)
 				{
 				}
 					
@@ -353,10 +358,14 @@ namespace VelneTro.Brk.DirectorySyncGUI
 			
 			try
 			{
-				// An empty box is saved as 0, which the dialog describes as "all results".
+				// An empty box, or a value too large for a uint, is saved as 0, which the dialog
+				// describes as "all results".
 				maxResults = Convert.ToUInt32(this.textBoxMaxResults.Text);
 			}
 			catch (FormatException)
+			{
+			}
+			catch (OverflowException)
 			{
 			}
 			

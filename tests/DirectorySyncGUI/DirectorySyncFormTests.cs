@@ -66,7 +66,9 @@ namespace Program.Tests.DirectorySyncGUI
                         {
                             shown = "port=" + D.Get<TextBox>(d, "textBoxPort").Text + " max=" + D.Get<TextBox>(d, "textBoxMaxResults").Text
                                 + " search=" + D.Get<ComboBox>(d, "comboBoxGroupSearchMode").Text;
-                            D.Click(d, "buttonCancel");
+                            D.Get<TextBox>(d, "textBoxPort").Text = "99999999999";
+                            D.Get<TextBox>(d, "textBoxMaxResults").Text = "99999999999";
+                            D.Click(d, "buttonSave");
                         });
                         D.Click(form, "buttonConfigureDirectory");
                         return shown + " | " + Rows(form) + " | " + Items(form, "listBoxBBGroups");
@@ -75,6 +77,8 @@ namespace Program.Tests.DirectorySyncGUI
 
                 Assert.Equal("port= max=500 search=Manual | " + ShippedMapping + " | "
                     + @"Domain1\Engineering, Domain1\Managers, Domain1\Sales", reread);
+                // Numbers too large are saved as 0, as an empty box is.
+                Assert.Equal("0 0", string.Join(" ", new[] { "ldapPort", "maxResults" }.Select(a => (string)XDocument.Load(sandbox.ConfigFile).Root.Element("directorySyncConfig").Attribute(a))));
             }
         }
 
@@ -92,7 +96,7 @@ namespace Program.Tests.DirectorySyncGUI
                         {
                             D.Get<TextBox>(d, "textBoxBBDomainLabel").Text = "Offline";
                             D.Get<TextBox>(d, "textBoxBBDomainHostname").Text = "localhost";
-                            D.Get<TextBox>(d, "textBoxBBDomainPort").Text = "1";
+                            D.Get<TextBox>(d, "textBoxBBDomainPort").Text = "99999999999";
                             D.Click(d, "buttonAdd");
                             D.Get<CheckBox>(d, "checkBoxEnableProvisioning").Checked = true;
                             D.Click(d, "buttonSave");
