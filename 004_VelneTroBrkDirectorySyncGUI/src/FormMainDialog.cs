@@ -822,23 +822,29 @@ namespace VelneTro.Brk.DirectorySyncGUI
       {
       }
 
-      controller.Run(preview, checkboxForceSync.Checked);
+      try
+      {
+        controller.Run(preview, checkboxForceSync.Checked);
 
-      Console.WriteLine();
-      Console.WriteLine("Press any key to continue");
-      // Keeps the console open so the output can be read. FreeConsole closes the window, and with
-      // it the output.
-      Console.ReadKey();
-      Program.NativeMethods.FreeConsole();
-      Console.SetOut(oldStdOut);
-      Console.SetError(oldStdErr);
-      Console.SetIn(oldStdIn);
+        Console.WriteLine();
+        Console.WriteLine("Press any key to continue");
+        // Keeps the console open so the output can be read. FreeConsole closes the window, and
+        // with it the output.
+        Console.ReadKey();
+      }
+      finally
+      {
+        Program.NativeMethods.FreeConsole();
+        Console.SetOut(oldStdOut);
+        Console.SetError(oldStdErr);
+        Console.SetIn(oldStdIn);
 
-      // Lets the input that queued while the console was up be handled while the flag is still
-      // set. Those clicks then hit the running guard and are dropped instead of starting another
-      // run.
-      Application.DoEvents();
-      previewOrExecuteRunning = false;
+        // Lets the input that queued while the console was up be handled while the flag is still
+        // set. Those clicks then hit the running guard and are dropped instead of starting
+        // another run.
+        Application.DoEvents();
+        previewOrExecuteRunning = false;
+      }
 
       // The report is shown only after the flag is cleared and the console is gone.
       if (checkBoxShowReport.Checked)

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using Program.Tests.DirectorySync;
 using VelneTro.Brk.DirectorySyncGUI;
+using VelneTro.Brk.DirectorySyncLib;
 using Xunit;
 using D = Program.Tests.FormDriver;
 
@@ -238,6 +239,14 @@ namespace Program.Tests.DirectorySyncGUI
                         string[] shown = new string[2];
                         D.WhenShown<FormReportView>(v => { shown[0] = v.Controls.OfType<TextBox>().Single().Text; v.Close(); });
                         D.Click(form, "reportToolStripMenuItem");
+                        // A run that fails (its Reports folder cannot be made) leaves the next run free to start.
+                        string reports = DirectorySyncController.DataDirectory + @"\Reports";
+                        Directory.CreateDirectory(reports);
+                        Directory.Move(reports, reports + "~");
+                        File.WriteAllText(reports, "");
+                        Assert.Throws<IOException>(() => D.Click(form, "buttonPreview"));
+                        File.Delete(reports);
+                        Directory.Move(reports + "~", reports);
                         D.WhenShown<FormReportView>(v => { shown[1] = v.Controls.OfType<TextBox>().Single().Text; v.Close(); });
                         D.Click(form, "buttonPreview");
                         return shown;
