@@ -87,14 +87,10 @@ namespace VelneTro.Brk.DirectorySyncGUI
 
         private void buttonAdd_Click(object sender, EventArgs e)
         {
-            // Set before the duplicate checks, so a rejected add still counts as a change once
-            // Save is recomputed by any later edit.
-            this.forceButtonSaveEnable = true;
             for (int i = 0; i < this.dataGridViewDomains.Rows.Count; i++)
             {
                 // Duplicate check compares the trimmed input with the stored cell value, and is
-                // case-sensitive; a row added earlier with surrounding spaces is stored untrimmed
-                // (see the Rows.Add below) and will not match.
+                // case-sensitive.
                 if (this.dataGridViewDomains.Rows[i].Cells[ColumnLabelName].Value != null &&
                     this.dataGridViewDomains.Rows[i].Cells[ColumnLabelName].Value.Equals(this.textBoxBBDomainLabel.Text.Trim()))
                 {
@@ -108,8 +104,10 @@ namespace VelneTro.Brk.DirectorySyncGUI
                     return;
                 }
             }
+            // Only an added domain counts as a change, not a rejected one.
+            this.forceButtonSaveEnable = true;
             // The port is stored as raw text; it is only parsed when saving.
-            this.dataGridViewDomains.Rows.Add(this.textBoxBBDomainLabel.Text, this.textBoxBBDomainHostname.Text, this.textBoxBBDomainPort.Text);
+            this.dataGridViewDomains.Rows.Add(this.textBoxBBDomainLabel.Text.Trim(), this.textBoxBBDomainHostname.Text.Trim(), this.textBoxBBDomainPort.Text);
             this.textBoxBBDomainLabel.Clear();
             this.textBoxBBDomainHostname.Clear();
             this.textBoxBBDomainPort.Clear();

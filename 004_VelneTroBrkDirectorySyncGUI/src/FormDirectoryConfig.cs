@@ -336,7 +336,7 @@ namespace VelneTro.Brk.DirectorySyncGUI
 			{
 				int serverPort = 0;
 				this.ldapConfigProvider.LdapAutoDiscover = false;
-				this.ldapConfigProvider.LdapServer = this.textBoxDomainOrServer.Text;
+				this.ldapConfigProvider.LdapServer = this.textBoxDomainOrServer.Text.Trim();
 				
 				try
 				{
@@ -370,7 +370,7 @@ namespace VelneTro.Brk.DirectorySyncGUI
 			}
 			
 			this.ldapConfigProvider.LdapMaxResults = maxResults;
-			this.ldapConfigProvider.LdapBasePath = this.textBoxSearchPathDN.Text;
+			this.ldapConfigProvider.LdapBasePath = this.textBoxSearchPathDN.Text.Trim();
 			
 			//// Auto group search is the auto option . Ldap search is the Manual option
 			if (this.comboBoxGroupSearchMode.Text == FormDirectoryConfig.AutoOption)

@@ -82,8 +82,9 @@ namespace VelneTro.Brk.DirectorySyncGUI
 
 		private void buttonSave_Click(object sender, EventArgs e)
 		{
-			// Saves every pending change on the provider, then closes; Cancel closes without
-			// saving.
+			// Only the warning flag is written back to the provider; the other controls are
+			// disabled and are shown read-only. Cancel closes without saving.
+			settings.SuppressNotFoundWarnings = checkBoxNotFoundWarnings.Checked;
 			settings.SaveChanges();
 			this.Close();
 		}
@@ -96,9 +97,6 @@ namespace VelneTro.Brk.DirectorySyncGUI
 		private void checkBoxNotFoundWarnings_CheckedChanged(object sender, EventArgs e)
 		{
 			this.buttonSave.Enabled = true;
-			// Only this setting is written back to the provider; the other controls are disabled
-			// and are shown read-only.
-			settings.SuppressNotFoundWarnings = checkBoxNotFoundWarnings.Checked;
 		}
   }
 }
