@@ -832,6 +832,12 @@ namespace VelneTro.Brk.DirectorySyncGUI
         // with it the output.
         Console.ReadKey();
       }
+      catch (Exception ex)
+      {
+        MessageBox.Show("Exception running the sync: " + Environment.NewLine + Environment.NewLine + ex.Message,
+          "Sync Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        return;
+      }
       finally
       {
         Program.NativeMethods.FreeConsole();

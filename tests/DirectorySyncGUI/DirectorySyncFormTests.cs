@@ -236,17 +236,20 @@ namespace Program.Tests.DirectorySyncGUI
                 {
                     using (var form = D.Show(new FormMainDialog()))
                     {
-                        string[] shown = new string[2];
+                        string[] shown = new string[3];
                         D.WhenShown<FormReportView>(v => { shown[0] = v.Controls.OfType<TextBox>().Single().Text; v.Close(); });
                         D.Click(form, "reportToolStripMenuItem");
-                        // A run that fails (its Reports folder cannot be made) leaves the next run free to start.
+                        // A run that fails (its Reports folder cannot be made) shows its error and leaves the next run free to start.
                         string reports = DirectorySyncController.DataDirectory + @"\Reports";
                         Directory.CreateDirectory(reports);
                         Directory.Move(reports, reports + "~");
                         File.WriteAllText(reports, "");
-                        Assert.Throws<IOException>(() => D.Click(form, "buttonPreview"));
+                        var messages = new StringWriter();
+                        D.AnswerMessageBox("OK", messages);
+                        D.Click(form, "buttonPreview");
                         File.Delete(reports);
                         Directory.Move(reports + "~", reports);
+                        shown[2] = messages.ToString();
                         D.WhenShown<FormReportView>(v => { shown[1] = v.Controls.OfType<TextBox>().Single().Text; v.Close(); });
                         D.Click(form, "buttonPreview");
                         return shown;
@@ -254,6 +257,7 @@ namespace Program.Tests.DirectorySyncGUI
                 });
 
                 Assert.StartsWith("No report", views[0]);
+                Assert.StartsWith("Exception running the sync: ", views[2]);
                 XDocument report = XDocument.Parse(views[1]);
                 Assert.Equal("PREVIEW", (string)report.Root.Attribute("mode"));
                 Assert.Equal("Carol Chen, Erin Evans", SyncSandbox.Users(report, "assignments"));
