@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using Program.Tests.DirectorySync;
 using VelneTro.Brk.DirectorySyncGUI;
+using VelneTro.Brk.DirectorySyncLib;
 using Xunit;
 using D = Program.Tests.FormDriver;
 
@@ -66,7 +67,9 @@ namespace Program.Tests.DirectorySyncGUI
                         {
                             shown = "port=" + D.Get<TextBox>(d, "textBoxPort").Text + " max=" + D.Get<TextBox>(d, "textBoxMaxResults").Text
                                 + " search=" + D.Get<ComboBox>(d, "comboBoxGroupSearchMode").Text;
-                            D.Click(d, "buttonCancel");
+                            D.Get<TextBox>(d, "textBoxPort").Text = "99999999999";
+                            D.Get<TextBox>(d, "textBoxMaxResults").Text = "99999999999";
+                            D.Click(d, "buttonSave");
                         });
                         D.Click(form, "buttonConfigureDirectory");
                         return shown + " | " + Rows(form) + " | " + Items(form, "listBoxBBGroups");
@@ -75,6 +78,8 @@ namespace Program.Tests.DirectorySyncGUI
 
                 Assert.Equal("port= max=500 search=Manual | " + ShippedMapping + " | "
                     + @"Domain1\Engineering, Domain1\Managers, Domain1\Sales", reread);
+                // Numbers too large are saved as 0, as an empty box is.
+                Assert.Equal("0 0", string.Join(" ", new[] { "ldapPort", "maxResults" }.Select(a => (string)XDocument.Load(sandbox.ConfigFile).Root.Element("directorySyncConfig").Attribute(a))));
             }
         }
 
@@ -92,7 +97,7 @@ namespace Program.Tests.DirectorySyncGUI
                         {
                             D.Get<TextBox>(d, "textBoxBBDomainLabel").Text = "Offline";
                             D.Get<TextBox>(d, "textBoxBBDomainHostname").Text = "localhost";
-                            D.Get<TextBox>(d, "textBoxBBDomainPort").Text = "1";
+                            D.Get<TextBox>(d, "textBoxBBDomainPort").Text = "99999999999";
                             D.Click(d, "buttonAdd");
                             D.Get<CheckBox>(d, "checkBoxEnableProvisioning").Checked = true;
                             D.Click(d, "buttonSave");
@@ -231,9 +236,20 @@ namespace Program.Tests.DirectorySyncGUI
                 {
                     using (var form = D.Show(new FormMainDialog()))
                     {
-                        string[] shown = new string[2];
+                        string[] shown = new string[3];
                         D.WhenShown<FormReportView>(v => { shown[0] = v.Controls.OfType<TextBox>().Single().Text; v.Close(); });
                         D.Click(form, "reportToolStripMenuItem");
+                        // A run that fails (its Reports folder cannot be made) shows its error and leaves the next run free to start.
+                        string reports = DirectorySyncController.DataDirectory + @"\Reports";
+                        Directory.CreateDirectory(reports);
+                        Directory.Move(reports, reports + "~");
+                        File.WriteAllText(reports, "");
+                        var messages = new StringWriter();
+                        D.AnswerMessageBox("OK", messages);
+                        D.Click(form, "buttonPreview");
+                        File.Delete(reports);
+                        Directory.Move(reports + "~", reports);
+                        shown[2] = messages.ToString();
                         D.WhenShown<FormReportView>(v => { shown[1] = v.Controls.OfType<TextBox>().Single().Text; v.Close(); });
                         D.Click(form, "buttonPreview");
                         return shown;
@@ -241,6 +257,7 @@ namespace Program.Tests.DirectorySyncGUI
                 });
 
                 Assert.StartsWith("No report", views[0]);
+                Assert.StartsWith("Exception running the sync: ", views[2]);
                 XDocument report = XDocument.Parse(views[1]);
                 Assert.Equal("PREVIEW", (string)report.Root.Attribute("mode"));
                 Assert.Equal("Carol Chen, Erin Evans", SyncSandbox.Users(report, "assignments"));
