@@ -46,22 +46,22 @@ namespace VelneTro.BRK.BRKCommon
 				// back to INFO instead.
 				switch (value)
 				{
-					case 0:
+					case LOGLEVELNONE:
 						logLevel = LOGLEVELNONE;
 						break;
-					case 4:
+					case LOGLEVELDEBUG:
 						logLevel = LOGLEVELDEBUG;
 						break;
-					case 3:
+					case LOGLEVELINFO:
 						logLevel = LOGLEVELINFO;
 						break;
-					case 2:
+					case LOGLEVELWARNING:
 						logLevel = LOGLEVELWARNING;
 						break;
-					case 1:
+					case LOGLEVELERROR:
 						logLevel = LOGLEVELERROR;
 						break;
-					case 5:
+					case LOGLEVELTRACE:
 						logLevel = LOGLEVELTRACE;
 						break;
 					default:
@@ -84,22 +84,22 @@ namespace VelneTro.BRK.BRKCommon
 			{
 				switch (value)
 				{
-					case 0:
+					case LOGLEVELNONE:
 						consoleLogLevel = LOGLEVELNONE;
 						break;
-					case 4:
+					case LOGLEVELDEBUG:
 						consoleLogLevel = LOGLEVELDEBUG;
 						break;
-					case 3:
+					case LOGLEVELINFO:
 						consoleLogLevel = LOGLEVELINFO;
 						break;
-					case 2:
+					case LOGLEVELWARNING:
 						consoleLogLevel = LOGLEVELWARNING;
 						break;
-					case 1:
+					case LOGLEVELERROR:
 						consoleLogLevel = LOGLEVELERROR;
 						break;
-					case 5:
+					case LOGLEVELTRACE:
 						consoleLogLevel = LOGLEVELTRACE;
 						break;
 					default:

@@ -74,8 +74,7 @@ namespace VelneTro.BRK.BRKCommon
 				// GetValueKind.
 				if (registryKey.GetValueKind(valueName) != RegistryValueKind.String)
 				{
-					Exception re = new ApplicationException("Registry value '" + valueName + "'is not a string");
-					throw re;
+					throw new ApplicationException("Registry value '" + valueName + "'is not a string");
 				}
 
 				return (string)rawValue;
@@ -121,8 +120,7 @@ namespace VelneTro.BRK.BRKCommon
 
 				if (registryKey.GetValueKind(valueName) != RegistryValueKind.DWord)
 				{
-					Exception re = new ApplicationException("Registry value '" + valueName + "'is not an integer");
-					throw re;
+					throw new ApplicationException("Registry value '" + valueName + "'is not an integer");
 				}
 
 				return (int)rawValue;
@@ -213,16 +211,14 @@ namespace VelneTro.BRK.BRKCommon
 		{
 			if (parentKey == null)
 			{
-				Exception re = new ApplicationException("Invalid parentKey parameter.");
-				throw re;
+				throw new ApplicationException("Invalid parentKey parameter.");
 			}
 
 			// A null keyPath or valueName throws NullReferenceException here instead of the
 			// ApplicationException.
 			if ((keyPath.Length < 1) || (valueName.Length < 1))
 			{
-				Exception re = new ApplicationException("Key path and value name are required to set a value.");
-				throw re;
+				throw new ApplicationException("Key path and value name are required to set a value.");
 			}
 
 			// The lookup is repeated in create mode so that an existing key is reused before any
@@ -236,8 +232,7 @@ namespace VelneTro.BRK.BRKCommon
 				}
 				else
 				{
-					Exception re = new ApplicationException("Key path '" + keyPath + "' does not exist.");
-					throw re;
+					throw new ApplicationException("Key path '" + keyPath + "' does not exist.");
 				}
 			}
 
@@ -247,15 +242,13 @@ namespace VelneTro.BRK.BRKCommon
 				{
 					if (!allowOverwritingExistingValue)
 					{
-						Exception re = new ApplicationException("Value '" + valueName + "' already exists for Key path '" + keyPath + "'.");
-						throw re;
+						throw new ApplicationException("Value '" + valueName + "' already exists for Key path '" + keyPath + "'.");
 					}
 					else
 					{
 						if (keyToSetIn.GetValueKind(valueName) != RegistryValueKind.String)
 						{
-							Exception re = new ApplicationException("Value type is not a string for Key path '" + keyPath + "' and value name '" + valueName + "'.");
-							throw re;
+							throw new ApplicationException("Value type is not a string for Key path '" + keyPath + "' and value name '" + valueName + "'.");
 						}
 					}
 				}
@@ -263,8 +256,7 @@ namespace VelneTro.BRK.BRKCommon
 				{
 					if (!allowCreationOfKeyAndValue)
 					{
-						Exception re = new ApplicationException("Value '" + valueName + "' not found in Key path '" + keyPath + "'.");
-						throw re;
+						throw new ApplicationException("Value '" + valueName + "' not found in Key path '" + keyPath + "'.");
 					}
 				}
 
@@ -310,14 +302,12 @@ namespace VelneTro.BRK.BRKCommon
 		{
 			if (parentKey == null)
 			{
-				Exception re = new ApplicationException("Invalid parentKey parameter.");
-				throw re;
+				throw new ApplicationException("Invalid parentKey parameter.");
 			}
 
 			if ((keyPath.Length < 1) || (valueName.Length < 1))
 			{
-				Exception re = new ApplicationException("Key path and value name are required to set a value.");
-				throw re;
+				throw new ApplicationException("Key path and value name are required to set a value.");
 			}
 
 			RegistryKey keyToSetIn = GetRegistryKeyFromRegistryKey(keyPath, parentKey, true);
@@ -329,8 +319,7 @@ namespace VelneTro.BRK.BRKCommon
 				}
 				else
 				{
-					Exception re = new ApplicationException("Key path '" + keyPath + "' does not exist.");
-					throw re;
+					throw new ApplicationException("Key path '" + keyPath + "' does not exist.");
 				}
 			}
 
@@ -340,15 +329,13 @@ namespace VelneTro.BRK.BRKCommon
 				{
 					if (!allowOverwritingExistingValue)
 					{
-						Exception re = new ApplicationException("Value '" + valueName + "' already exists for Key path '" + keyPath + "'.");
-						throw re;
+						throw new ApplicationException("Value '" + valueName + "' already exists for Key path '" + keyPath + "'.");
 					}
 					else
 					{
 						if (keyToSetIn.GetValueKind(valueName) != RegistryValueKind.DWord)
 						{
-							Exception re = new ApplicationException("Value type is not an integer for Key path '" + keyPath + "' and value name '" + valueName + "'.");
-							throw re;
+							throw new ApplicationException("Value type is not an integer for Key path '" + keyPath + "' and value name '" + valueName + "'.");
 						}
 					}
 				}
@@ -356,8 +343,7 @@ namespace VelneTro.BRK.BRKCommon
 				{
 					if (!allowCreationOfKeyAndValue)
 					{
-						Exception re = new ApplicationException("Value '" + valueName + "' not found in Key path '" + keyPath + "'.");
-						throw re;
+						throw new ApplicationException("Value '" + valueName + "' not found in Key path '" + keyPath + "'.");
 					}
 				}
 
