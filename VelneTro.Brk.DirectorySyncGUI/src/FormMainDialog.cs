@@ -441,7 +441,7 @@ namespace VelneTro.Brk.DirectorySyncGUI
 
     private void dataGridViewMappings_CellContentClick(object sender, DataGridViewCellEventArgs e)
     {
-      // RowIndex is -1 for header clicks, and that is what ReturnError is compared against here.
+      // RowIndex is -1 for header clicks.
       if (IsANonHeaderImageCell(e))
       {
         dataGridViewMappings.Rows.RemoveAt(e.RowIndex);
@@ -482,7 +482,7 @@ namespace VelneTro.Brk.DirectorySyncGUI
     private bool IsANonHeaderImageCell(DataGridViewCellEventArgs cellEvent)
     {
       if (dataGridViewMappings.Columns[cellEvent.ColumnIndex] is DataGridViewImageColumn &&
-          cellEvent.RowIndex != ReturnError)
+          cellEvent.RowIndex != -1)
       {
         return true;
       }
@@ -492,7 +492,7 @@ namespace VelneTro.Brk.DirectorySyncGUI
     private bool IsANonHeaderCheckBoxCell(DataGridViewCellEventArgs cellEvent)
     {
       if (dataGridViewMappings.Columns[cellEvent.ColumnIndex] is DataGridViewCheckBoxColumn &&
-          cellEvent.RowIndex != ReturnError)
+          cellEvent.RowIndex != -1)
       {
         return true;
       }
