@@ -135,9 +135,9 @@ namespace VelneTro.Brk.DirectorySyncLib
                 //convert the dictionary to the list of BBGroupInfo
                 foreach (var pair in bbNamesPerDomain)
                 {
-                    foreach (var bbGroupName in pair.Value)
+                    foreach (var domainName in pair.Value)
                     {
-                        var bbGroupInfo = new BBGroupInfo(bbGroupName, pair.Key);
+                        var bbGroupInfo = new BBGroupInfo(domainName, pair.Key);
                         groupList.Add(bbGroupInfo);
                     }
                 }
