@@ -422,10 +422,9 @@ namespace VelneTro.Brk.DirectorySyncLib
                 }
                 else
                 {
-                    string quotedObjectGuid = memberToFind.ObjectGuid;
                     // A limit of 2 is enough to tell "one match" from "several matches", which is
                     // all FindUser needs.
-                    userCollection = domain.FindUsers(SearchCriteria.ExternalUserUid, quotedObjectGuid, 2);
+                    userCollection = domain.FindUsers(SearchCriteria.ExternalUserUid, memberToFind.ObjectGuid, 2);
                 }
             }
             else
