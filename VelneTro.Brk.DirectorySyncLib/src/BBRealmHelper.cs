@@ -709,9 +709,7 @@ namespace VelneTro.Brk.DirectorySyncLib
         /// <returns>True, if    cached</returns>
         private bool BBUsersCached(string domainName)
         {
-            bool cached = this.findUserCacheByDomain.ContainsKey(domainName);
-
-            return cached;
+            return this.findUserCacheByDomain.ContainsKey(domainName);
         }
 
         /// <summary>

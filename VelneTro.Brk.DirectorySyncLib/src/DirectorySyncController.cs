@@ -39,8 +39,7 @@ namespace VelneTro.Brk.DirectorySyncLib
             }
             catch (ConfigurationErrorsException e)
             {
-                string str = "There is an error in the configuration file: " + e.Message;
-                throw new ApplicationException(str);
+                throw new ApplicationException("There is an error in the configuration file: " + e.Message);
             }
             catch (FileNotFoundException)
             {

@@ -162,8 +162,7 @@ namespace VelneTro.Brk.DirectorySyncLib
 
             if (canMatchByEmail)
             {
-                IEnumerable<UserIdentity> trimmedDiffUsers = diffUsers.Except(second, new UserIdentityEmailHashComparer());
-                return trimmedDiffUsers;
+                return diffUsers.Except(second, new UserIdentityEmailHashComparer());
             }
 
             return diffUsers;
