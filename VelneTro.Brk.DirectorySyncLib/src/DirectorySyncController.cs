@@ -39,8 +39,7 @@ namespace VelneTro.Brk.DirectorySyncLib
             }
             catch (ConfigurationErrorsException e)
             {
-                string str = "There is an error in the configuration file: " + e.Message;
-                throw new ApplicationException(str);
+                throw new ApplicationException("There is an error in the configuration file: " + e.Message);
             }
             catch (FileNotFoundException)
             {
@@ -135,9 +134,9 @@ namespace VelneTro.Brk.DirectorySyncLib
                 //convert the dictionary to the list of BBGroupInfo
                 foreach (var pair in bbNamesPerDomain)
                 {
-                    foreach (var bbGroupName in pair.Value)
+                    foreach (var domainName in pair.Value)
                     {
-                        var bbGroupInfo = new BBGroupInfo(bbGroupName, pair.Key);
+                        var bbGroupInfo = new BBGroupInfo(domainName, pair.Key);
                         groupList.Add(bbGroupInfo);
                     }
                 }
