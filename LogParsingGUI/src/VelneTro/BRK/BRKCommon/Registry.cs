@@ -87,8 +87,7 @@ namespace VelneTro.BRK.BRKCommon
 
 			if (registryKey.GetValueKind(valueName) != RegistryValueKind.String)
 			{
-				Exception e = new ApplicationException("Registry value '" + valueName + "'is not a string");
-				throw e;
+				throw new ApplicationException("Registry value '" + valueName + "'is not a string");
 			}
 
 			return (string)registryValue;
@@ -129,8 +128,7 @@ namespace VelneTro.BRK.BRKCommon
 
 			if (registryKey.GetValueKind(valueName) != RegistryValueKind.DWord)
 			{
-				Exception e = new ApplicationException("Registry value '" + valueName + "'is not an integer");
-				throw e;
+				throw new ApplicationException("Registry value '" + valueName + "'is not an integer");
 			}
 
 			return (int)registryValue;
@@ -214,14 +212,12 @@ namespace VelneTro.BRK.BRKCommon
 		{
 			if (parentKey == null)
 			{
-				Exception e = new ApplicationException("Invalid parentKey parameter.");
-				throw e;
+				throw new ApplicationException("Invalid parentKey parameter.");
 			}
 
 			if (keyPath.Length < 1 || valueName.Length < 1)
 			{
-				Exception e = new ApplicationException("Key path and value name are required to set a value.");
-				throw e;
+				throw new ApplicationException("Key path and value name are required to set a value.");
 			}
 
 			// Get the key where we should set the string.
@@ -234,8 +230,7 @@ namespace VelneTro.BRK.BRKCommon
 				}
 				else
 				{
-					Exception e = new ApplicationException("Key path '" + keyPath + "' does not exist.");
-					throw e;
+					throw new ApplicationException("Key path '" + keyPath + "' does not exist.");
 				}
 			}
 
@@ -244,22 +239,19 @@ namespace VelneTro.BRK.BRKCommon
 			{
 				if (!allowOverwritingExistingValue)
 				{
-					Exception e = new ApplicationException("Value '" + valueName + "' already exists for Key path '" + keyPath + "'.");
-					throw e;
+					throw new ApplicationException("Value '" + valueName + "' already exists for Key path '" + keyPath + "'.");
 				}
 
 				if (registryKey.GetValueKind(valueName) != RegistryValueKind.String)
 				{
-					Exception e = new ApplicationException("Value type is not a string for Key path '" + keyPath + "' and value name '" + valueName + "'.");
-					throw e;
+					throw new ApplicationException("Value type is not a string for Key path '" + keyPath + "' and value name '" + valueName + "'.");
 				}
 			}
 			else
 			{
 				if (!allowCreationOfKeyAndValue)
 				{
-					Exception e = new ApplicationException("Value '" + valueName + "' not found in Key path '" + keyPath + "'.");
-					throw e;
+					throw new ApplicationException("Value '" + valueName + "' not found in Key path '" + keyPath + "'.");
 				}
 			}
 
@@ -300,14 +292,12 @@ namespace VelneTro.BRK.BRKCommon
 		{
 			if (parentKey == null)
 			{
-				Exception e = new ApplicationException("Invalid parentKey parameter.");
-				throw e;
+				throw new ApplicationException("Invalid parentKey parameter.");
 			}
 
 			if (keyPath.Length < 1 || valueName.Length < 1)
 			{
-				Exception e = new ApplicationException("Key path and value name are required to set a value.");
-				throw e;
+				throw new ApplicationException("Key path and value name are required to set a value.");
 			}
 
 			// Get the key where we should set the integer.
@@ -320,8 +310,7 @@ namespace VelneTro.BRK.BRKCommon
 				}
 				else
 				{
-					Exception e = new ApplicationException("Key path '" + keyPath + "' does not exist.");
-					throw e;
+					throw new ApplicationException("Key path '" + keyPath + "' does not exist.");
 				}
 			}
 
@@ -330,22 +319,19 @@ namespace VelneTro.BRK.BRKCommon
 			{
 				if (!allowOverwritingExistingValue)
 				{
-					Exception e = new ApplicationException("Value '" + valueName + "' already exists for Key path '" + keyPath + "'.");
-					throw e;
+					throw new ApplicationException("Value '" + valueName + "' already exists for Key path '" + keyPath + "'.");
 				}
 
 				if (registryKey.GetValueKind(valueName) != RegistryValueKind.DWord)
 				{
-					Exception e = new ApplicationException("Value type is not an integer for Key path '" + keyPath + "' and value name '" + valueName + "'.");
-					throw e;
+					throw new ApplicationException("Value type is not an integer for Key path '" + keyPath + "' and value name '" + valueName + "'.");
 				}
 			}
 			else
 			{
 				if (!allowCreationOfKeyAndValue)
 				{
-					Exception e = new ApplicationException("Value '" + valueName + "' not found in Key path '" + keyPath + "'.");
-					throw e;
+					throw new ApplicationException("Value '" + valueName + "' not found in Key path '" + keyPath + "'.");
 				}
 			}
 

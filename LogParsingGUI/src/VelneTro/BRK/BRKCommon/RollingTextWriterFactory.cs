@@ -60,8 +60,7 @@ namespace VelneTro.BRK.BRKCommon
 		/// <param name="logFilesDailyFolders">A boolean value that specifies if created log files should subdivided into daily subfolders.</param>
 		public virtual RollingTextWriter GetNewRollingTextWriter(string identifier, string logDirectory, int fileSizeLimit, int numberOfFilesPerDayLimit, bool logFilesDailyFolders)
 		{
-			RollingTextWriter rollingTextWriter = new RollingTextWriter(identifier, logDirectory, fileSizeLimit, numberOfFilesPerDayLimit, logFilesDailyFolders);
-			return rollingTextWriter;
+			return new RollingTextWriter(identifier, logDirectory, fileSizeLimit, numberOfFilesPerDayLimit, logFilesDailyFolders);
 		}
 
 		/// <summary>
