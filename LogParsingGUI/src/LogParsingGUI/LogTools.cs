@@ -16,14 +16,14 @@ namespace LogParsingGUI
 	{
 		private ProcessCaller processCaller;
 		private String Currtab = "MsgFlow";
-		private IntPtr tempH;
-		private IntPtr ToolsTabsH;
+		private IntPtr tempTabControlHandle;
+		private IntPtr ToolsTabsHandle;
 		private Boolean ConfigChange;
 		private Boolean firstRunCmd;
 		private Control CurrTabCtrl;
 		private String OutReportsPath = "";
 		private String defaultPath = "";
-		private object[] time = new object[1431];
+		private object[] frequencyMinutes = new object[1431];
 		private Configuration config;
 		private AboutToolDes toolDesBox;
 		private String warning;
@@ -276,18 +276,18 @@ namespace LogParsingGUI
 			CurrTabCtrl = this.MsgFlow;
 			// Reading Handle forces the native window of tempTabControl to be created now, so
 			// pages can be moved into it later even though it is never shown.
-			tempH = tempTabControl.Handle;
+			tempTabControlHandle = tempTabControl.Handle;
 			warning = "Note: This tool can only be run when Microsoft® Exchange has been selected.";
 			Calwarning = "Note: This tool can only be run when Microsoft® Exchange or IBM® Lotus® Domino® has been selected.";
 			// Same for ToolsTabs: its handle exists before any page is removed from it or added
 			// back.
-			ToolsTabsH = ToolsTabs.Handle;
+			ToolsTabsHandle = ToolsTabs.Handle;
 
 			// Fills the Usage_t list with the values 10 through 1440 (index 0 holds 10, index 1430
 			// holds 1440).
 			for (int i = 0; i < 1431; i++)
 			{
-				time[i] = i + 10;
+				frequencyMinutes[i] = i + 10;
 			}
 
 			// initialize the UAC registry path check box
@@ -307,7 +307,7 @@ namespace LogParsingGUI
 			Usage_t.Items.Clear();
 			// The list is filled before LoadConfig, so a saved Usage_t text is applied to a combo
 			// box that already has its items.
-			Usage_t.Items.AddRange(time);
+			Usage_t.Items.AddRange(frequencyMinutes);
 
 			msg = new MsgPlatform();
 			acr = new Acronyms();
