@@ -196,10 +196,10 @@ namespace LogParsingGUI
             {
                 // Explorer is waited on in a background thread, so the dialog stays responsive and
                 // the thread does not keep the app alive on exit.
-                Thread abc = new Thread(new ParameterizedThreadStart(ExecuteCommandSync));
-                abc.IsBackground = true; 
-                abc.Priority = ThreadPriority.AboveNormal; 
-                abc.Start(command);
+                Thread explorerThread = new Thread(new ParameterizedThreadStart(ExecuteCommandSync));
+                explorerThread.IsBackground = true; 
+                explorerThread.Priority = ThreadPriority.AboveNormal; 
+                explorerThread.Start(command);
             }
             catch (System.Threading.ThreadStartException e){
                 Console.WriteLine(e.StackTrace);

@@ -138,11 +138,11 @@ namespace LogParsingGUI
                 {
                     // The stored "<tab>_uacct" value is split on spaces, and its first word picks
                     // the radio button whose name ends with it. A missing key makes Split throw.
-                    string[] tempA = ConfigurationSettings.AppSettings[tab.Name + "_uacct"].Split(' ');
+                    string[] uacct = ConfigurationSettings.AppSettings[tab.Name + "_uacct"].Split(' ');
 
                     foreach (Control j in i.Controls)
                     {
-                        if (j is RadioButton && j.Name.EndsWith(tempA[0])) (j as RadioButton).Checked = true;
+                        if (j is RadioButton && j.Name.EndsWith(uacct[0])) (j as RadioButton).Checked = true;
                         if (j is TextBox)
                         {
                             // Text box names here carry a three-character suffix beyond their
@@ -531,11 +531,11 @@ namespace LogParsingGUI
                     }
                     else
                     {
-                        string temp = MsgFlow_startdate.Text.Replace("-", "");
+                        string startDate = MsgFlow_startdate.Text.Replace("-", "");
                         // The picker text has its dashes removed and its first character dropped
                         // before it becomes the -multiday start value. For example, a text of
                         // "x2024-01-05" becomes "x20240105" and then "20240105".
-                        command += @"-multiday " + temp.Substring(1);
+                        command += @"-multiday " + startDate.Substring(1);
 
                     }
                 }
@@ -555,8 +555,8 @@ namespace LogParsingGUI
                     {
                         command += "-multiday 19700101";
                     }
-                    string temp = MsgFlow_enddate.Text.Replace("-", "");
-                    command += (@"-" + temp.Substring(1) + @" ");
+                    string endDate = MsgFlow_enddate.Text.Replace("-", "");
+                    command += (@"-" + endDate.Substring(1) + @" ");
 
                 }
                 if (MsgFlow_dateformatCheck.Checked)
@@ -624,18 +624,18 @@ namespace LogParsingGUI
                 }
                 if (i is GroupBox && i.Name == "debugBox")
                 {
-                    string tempString = "";
+                    string debugFile = "";
                     bool debugcheck = false;
                     foreach (Control j in i.Controls)
                     {
                         if (j is TextBox)
-                            tempString = j.Text.Trim();
+                            debugFile = j.Text.Trim();
                         if (j is CheckBox)
                             debugcheck = (j as CheckBox).Checked;
                     }
                     // -debug is added only when the debug checkbox is ticked. The text box value
                     // is sent even if it is empty.
-                    if (debugcheck) command += "-debug \"" + tempString + "\" ";
+                    if (debugcheck) command += "-debug \"" + debugFile + "\" ";
                 }
 
             }
@@ -963,62 +963,62 @@ namespace LogParsingGUI
 
         private void DelayedLBrowse_Click(object sender, EventArgs e)
         {
-            string temp = FolderBrowse(Delayed_L);
-            Delayed_L.Text = temp;
+            string path = FolderBrowse(Delayed_L);
+            Delayed_L.Text = path;
         }
 
         private void DelayedOLBrowse_Click(object sender, EventArgs e)
         {
-            string temp = FolderBrowse(Delayed_OL);
-            Delayed_OL.Text = temp;
+            string path = FolderBrowse(Delayed_OL);
+            Delayed_OL.Text = path;
         }
 
         private void MapiCdoLBrowse_Click(object sender, EventArgs e)
         {
-            string temp = FolderBrowse(MapiCdo_L);
-            MapiCdo_L.Text = temp;
+            string path = FolderBrowse(MapiCdo_L);
+            MapiCdo_L.Text = path;
         }
 
         private void MapiCdoOLBrowse_Click(object sender, EventArgs e)
         {
-            string temp = FolderBrowse(MapiCdo_OL);
-            MapiCdo_OL.Text = temp;
+            string path = FolderBrowse(MapiCdo_OL);
+            MapiCdo_OL.Text = path;
         }
 
         private void UsageLBrowse_Click(object sender, EventArgs e)
         {
-            string temp = FolderBrowse(Usage_L);
-            Usage_L.Text = temp;
+            string path = FolderBrowse(Usage_L);
+            Usage_L.Text = path;
         }
 
         private void UsageOLBrowse_Click(object sender, EventArgs e)
         {
-            string temp = FolderBrowse(Usage_OL);
-            Usage_OL.Text = temp;
+            string path = FolderBrowse(Usage_OL);
+            Usage_OL.Text = path;
         }
 
         private void MsgFlowLBrowse_Click(object sender, EventArgs e)
         {
-            string temp = FolderBrowse(MsgFlow_L);
-            MsgFlow_L.Text = temp;
+            string path = FolderBrowse(MsgFlow_L);
+            MsgFlow_L.Text = path;
         }
 
         private void MsgFlowOLBrowse_Click(object sender, EventArgs e)
         {
-            string temp = FolderBrowse(MsgFlow_OL);
-            MsgFlow_OL.Text = temp;
+            string path = FolderBrowse(MsgFlow_OL);
+            MsgFlow_OL.Text = path;
         }
 
         private void MdsServicesLBrowse_Click(object sender, EventArgs e)
         {
-            string temp = FolderBrowse(MdsServices_L);
-            MdsServices_L.Text = temp;
+            string path = FolderBrowse(MdsServices_L);
+            MdsServices_L.Text = path;
         }
 
         private void MdsServicesOLBrowse_Click(object sender, EventArgs e)
         {
-            string temp = FolderBrowse(MdsServices_OL);
-            MdsServices_OL.Text = temp;
+            string path = FolderBrowse(MdsServices_OL);
+            MdsServices_OL.Text = path;
         }
 
 

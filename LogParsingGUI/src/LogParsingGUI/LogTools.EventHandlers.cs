@@ -165,10 +165,10 @@ namespace LogParsingGUI
         /// </summary>
         private void defaultToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            bool tmpSettings = false;
+            bool savedConfigChange = false;
             if (ConfigChange)
             {
-                tmpSettings = true; 
+                savedConfigChange = true; 
             }
             DialogResult diagRes = defaultWin.showWin();
             if (diagRes == DialogResult.OK)
@@ -213,7 +213,7 @@ namespace LogParsingGUI
                 }
 
             }
-            ConfigChange = tmpSettings; 
+            ConfigChange = savedConfigChange; 
         }
 
 

@@ -175,30 +175,30 @@ namespace LogParsingGUI
             /// </summary>
             public string GetToolName(string key)
             {
-                string exe = "";
+                string name = "";
 
                 
                 if (toolName.Contains(key))
                 {
-                    exe = toolName[key].ToString();
+                    name = toolName[key].ToString();
                 }
 
-                return exe;
+                return name;
             }
             /// <summary>
             /// Returns the long description for a tool key, or "" when the key is unknown.
             /// </summary>
             public string GetToolDescrip(string key)
             {
-                string exe = "";
+                string descrip = "";
 
                 
                 if (toolDescrip.Contains(key))
                 {
-                    exe = toolDescrip[key].ToString();
+                    descrip = toolDescrip[key].ToString();
                 }
 
-                return exe;
+                return descrip;
             }
 
         /// <summary>

@@ -48,11 +48,11 @@ namespace LogParsingGUI
         /// not a RadioButton makes the cast yield null and throws. An unknown name selects nothing.
         /// </summary>
         public void setVal(string name) {
-            foreach (Control temp in this.Controls)
+            foreach (Control ctrl in this.Controls)
             { 
-                if(temp.Name == name)
+                if(ctrl.Name == name)
                 {
-                    (temp as RadioButton).Checked = true;
+                    (ctrl as RadioButton).Checked = true;
                 }
             
             }
