@@ -139,7 +139,7 @@ namespace LogParsingGUI
                     {
                         if (nctrl is TextBox)
                         {
-                            TextBoxVal[nctrl.Name] = (nctrl as TextBox).Text;
+                            TextBoxVal[nctrl.Name] = nctrl.Text;
                             DefaultBoxVal[nctrl.Name] = false;
                             // The grey colour is remembered separately, because restoring the text
                             // fires TextChanged, and that can turn the box's colour back to
@@ -179,7 +179,7 @@ namespace LogParsingGUI
                     {
                         if (nctrl is TextBox)
                         {
-                            (nctrl as TextBox).Text = TextBoxVal[nctrl.Name] as string;
+                            nctrl.Text = TextBoxVal[nctrl.Name] as string;
                             // The grey colour is reapplied after the text, because the text
                             // assignment may already have switched the box to normal colour.
                             if ((bool)DefaultBoxVal[nctrl.Name] == true)

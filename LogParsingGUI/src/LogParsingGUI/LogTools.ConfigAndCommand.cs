@@ -149,8 +149,7 @@ namespace LogParsingGUI
                             // settings key. That suffix is cut off to find the key, so a name
                             // shorter than three characters throws.
                             string optText = j.Name.Substring(0, j.Name.Length - 3);
-                            TextBox tb = j as TextBox;
-                            tb.Text = ConfigurationSettings.AppSettings[optText];
+                            j.Text = ConfigurationSettings.AppSettings[optText];
                         }
                     }
                 }
@@ -346,11 +345,10 @@ namespace LogParsingGUI
             if (subctrl is TextBox)
             {
                 TextBox subctrlTextBox = subctrl as TextBox;
-                string[] a = new string[2];
                 // Control names are split on '_' and the second part is taken as the option
                 // letter. For example, "Usage_OL" gives "-OL". A name without '_' would make a[1]
                 // throw.
-                a = subctrl.Name.Split('_');
+                string[] a = subctrl.Name.Split('_');
                 if (subctrlTextBox.Text != "")
                 {
                     command += (@"-" + a[1] + @" """ + subctrl.Text.Trim() + @""" ");
@@ -415,8 +413,7 @@ namespace LogParsingGUI
             bool freqCheck = false;
             if (subctrl is RadioButton && (subctrl as RadioButton).Checked)
             {
-                string[] a = new string[2];
-                a = subctrl.Name.Split('_');
+                string[] a = subctrl.Name.Split('_');
                 if (a[1] == "push" || a[1] == "pull")
                 {
                     command += (@"-type " + a[1] + @" ");
@@ -469,8 +466,7 @@ namespace LogParsingGUI
                 CheckBox subctrlCheck = subctrl as CheckBox;
                 if (subctrlCheck.Checked)
                 {
-                    string[] a = new string[2];
-                    a = subctrl.Name.Split('_');
+                    string[] a = subctrl.Name.Split('_');
                     if (a[1] == "freq")
                     {
                         freqCheck = true;

@@ -302,8 +302,7 @@ namespace LogParsingGUI
             {
                 if (item.Name != toolName)
                 {
-                    ToolStripMenuItem itemRef = item;
-                    itemRef.Checked = false;
+                    item.Checked = false;
                 }
 
             }

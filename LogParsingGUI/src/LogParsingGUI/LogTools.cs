@@ -390,7 +390,7 @@ namespace LogParsingGUI
                             foreach (Control childchildctrl in ctrl.Controls)
                             {
                                 if (childchildctrl is TextBox && childchildctrl.Name.StartsWith(childctrl.Name)
-                                    && ((TextBox)childchildctrl).Text.Equals(""))
+                                    && childchildctrl.Text.Equals(""))
                                 {
                                     // No early exit: one empty required box is enough to keep Run
                                     // disabled.
@@ -691,7 +691,7 @@ namespace LogParsingGUI
                     {
                         // Only user-edited boxes (WindowText color) are saved, so grayed defaults
                         // never get written. Boxes ending in "Val" are left to SaveGroupBox.
-                        if (((TextBox)childctrl).ForeColor.Equals(System.Drawing.SystemColors.WindowText)
+                        if (childctrl.ForeColor.Equals(System.Drawing.SystemColors.WindowText)
                             && !childctrl.Name.EndsWith("Val"))
                         {
                             // Settings[name] gives null for a key that is not in the file, so the
@@ -789,7 +789,7 @@ namespace LogParsingGUI
                             // is stored under "MsgFlow_u". Text boxes in the group are saved
                             // whatever their color.
                             String ctrlname = childctrl.Name.Substring(0, childctrl.Name.Length - 3);
-                            config.AppSettings.Settings[ctrlname].Value = ((TextBox)childctrl).Text;
+                            config.AppSettings.Settings[ctrlname].Value = childctrl.Text;
                             config.Save(ConfigurationSaveMode.Modified);
 				            System.Configuration.ConfigurationManager.RefreshSection("appSettings");
                         }
