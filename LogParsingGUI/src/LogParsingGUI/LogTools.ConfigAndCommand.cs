@@ -529,8 +529,8 @@ namespace LogParsingGUI
                     {
                         string startDate = MsgFlow_startdate.Text.Replace("-", "");
                         // The picker text has its dashes removed and its first character dropped
-                        // before it becomes the -multiday start value. For example, a text of
-                        // "x2024-01-05" becomes "x20240105" and then "20240105".
+                        // before it becomes the -multiday start value. The format starts with a
+                        // space, so a text of " 2024-01-05" becomes " 20240105" and then "20240105".
                         command += @"-multiday " + startDate.Substring(1);
 
                     }
