@@ -291,7 +291,7 @@ namespace LogParsingGUI
             // 
             // RunButton
             // 
-            this.RunButton.Font = new Font("Microsoft Sans Serif", 10F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.RunButton.Font = new Font("Microsoft Sans Serif", 10F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.RunButton.Location = new Point(254, 573);
             this.RunButton.Name = "RunButton";
             this.RunButton.Size = new Size(65, 26);
@@ -302,7 +302,7 @@ namespace LogParsingGUI
             // 
             // MenuStrip
             // 
-            this.MenuStrip.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.MenuStrip.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.MenuStrip.Items.AddRange(new ToolStripItem[] {
             this.FileMenu,
             this.ToolMenu,
@@ -579,7 +579,7 @@ namespace LogParsingGUI
             this.ToolsTabs.Controls.Add(this.MainPg);
             this.ToolsTabs.Controls.Add(this.MsgFlow);
             this.ToolsTabs.Controls.Add(this.console);
-            this.ToolsTabs.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.ToolsTabs.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.ToolsTabs.Location = new Point(0, 27);
             this.ToolsTabs.Multiline = true;
             this.ToolsTabs.Name = "ToolsTabs";
@@ -822,7 +822,7 @@ namespace LogParsingGUI
             // MsgFlow_uVal
             // 
             this.MsgFlow_uVal.Enabled = false;
-            this.MsgFlow_uVal.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.MsgFlow_uVal.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.MsgFlow_uVal.Location = new Point(163, 69);
             this.MsgFlow_uVal.Name = "MsgFlow_uVal";
             this.MsgFlow_uVal.Size = new Size(403, 21);
@@ -864,7 +864,7 @@ namespace LogParsingGUI
             // 
             // MsgFlowClear
             // 
-            this.MsgFlowClear.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.MsgFlowClear.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.MsgFlowClear.Location = new Point(586, 474);
             this.MsgFlowClear.Name = "MsgFlowClear";
             this.MsgFlowClear.Size = new Size(78, 23);
@@ -876,7 +876,7 @@ namespace LogParsingGUI
             // MsgFlowInLink
             // 
             this.MsgFlowInLink.AutoSize = true;
-            this.MsgFlowInLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.MsgFlowInLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.MsgFlowInLink.Location = new Point(92, 191);
             this.MsgFlowInLink.Name = "MsgFlowInLink";
             this.MsgFlowInLink.Size = new Size(75, 15);
@@ -888,7 +888,7 @@ namespace LogParsingGUI
             // MsgFlowOutLink
             // 
             this.MsgFlowOutLink.AutoSize = true;
-            this.MsgFlowOutLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.MsgFlowOutLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.MsgFlowOutLink.Location = new Point(92, 231);
             this.MsgFlowOutLink.Name = "MsgFlowOutLink";
             this.MsgFlowOutLink.Size = new Size(84, 15);
@@ -963,7 +963,7 @@ namespace LogParsingGUI
             // consoleBox
             // 
             this.consoleBox.BackColor = Color.Black;
-            this.consoleBox.Font = new Font("Courier New", 10F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.consoleBox.Font = new Font("Courier New", 10F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.consoleBox.ForeColor = SystemColors.ActiveCaptionText;
             this.consoleBox.Location = new Point(-4, 0);
             this.consoleBox.Multiline = true;
@@ -1035,7 +1035,7 @@ namespace LogParsingGUI
             // CalParse_today
             // 
             this.CalParse_today.AutoSize = true;
-            this.CalParse_today.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.CalParse_today.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.CalParse_today.Location = new Point(201, 117);
             this.CalParse_today.Name = "CalParse_today";
             this.CalParse_today.Size = new Size(279, 19);
@@ -1045,7 +1045,7 @@ namespace LogParsingGUI
             // 
             // CalParseClear
             // 
-            this.CalParseClear.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.CalParseClear.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.CalParseClear.Location = new Point(580, 450);
             this.CalParseClear.Name = "CalParseClear";
             this.CalParseClear.Size = new Size(78, 23);
@@ -1057,7 +1057,7 @@ namespace LogParsingGUI
             // CalParseInLink
             // 
             this.CalParseInLink.AutoSize = true;
-            this.CalParseInLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.CalParseInLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.CalParseInLink.Location = new Point(108, 40);
             this.CalParseInLink.Name = "CalParseInLink";
             this.CalParseInLink.Size = new Size(75, 15);
@@ -1089,7 +1089,7 @@ namespace LogParsingGUI
             // CalParseOutLink
             // 
             this.CalParseOutLink.AutoSize = true;
-            this.CalParseOutLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.CalParseOutLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.CalParseOutLink.Location = new Point(108, 80);
             this.CalParseOutLink.Name = "CalParseOutLink";
             this.CalParseOutLink.Size = new Size(84, 15);
@@ -1156,7 +1156,7 @@ namespace LogParsingGUI
             // CalDiffOutLink
             // 
             this.CalDiffOutLink.AutoSize = true;
-            this.CalDiffOutLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.CalDiffOutLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.CalDiffOutLink.Location = new Point(108, 80);
             this.CalDiffOutLink.Name = "CalDiffOutLink";
             this.CalDiffOutLink.Size = new Size(84, 15);
@@ -1177,7 +1177,7 @@ namespace LogParsingGUI
             // 
             // CalDiffClear
             // 
-            this.CalDiffClear.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.CalDiffClear.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.CalDiffClear.Location = new Point(580, 450);
             this.CalDiffClear.Name = "CalDiffClear";
             this.CalDiffClear.Size = new Size(78, 23);
@@ -1189,7 +1189,7 @@ namespace LogParsingGUI
             // CalDiffInLink
             // 
             this.CalDiffInLink.AutoSize = true;
-            this.CalDiffInLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.CalDiffInLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.CalDiffInLink.Location = new Point(108, 40);
             this.CalDiffInLink.Name = "CalDiffInLink";
             this.CalDiffInLink.Size = new Size(75, 15);
@@ -1302,7 +1302,7 @@ namespace LogParsingGUI
             // Delayed_uVal
             // 
             this.Delayed_uVal.Enabled = false;
-            this.Delayed_uVal.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.Delayed_uVal.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.Delayed_uVal.Location = new Point(162, 69);
             this.Delayed_uVal.Name = "Delayed_uVal";
             this.Delayed_uVal.Size = new Size(403, 21);
@@ -1332,7 +1332,7 @@ namespace LogParsingGUI
             // DelayedInLink
             // 
             this.DelayedInLink.AutoSize = true;
-            this.DelayedInLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.DelayedInLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.DelayedInLink.Location = new Point(90, 196);
             this.DelayedInLink.Name = "DelayedInLink";
             this.DelayedInLink.Size = new Size(75, 15);
@@ -1344,7 +1344,7 @@ namespace LogParsingGUI
             // DelayedOutLink
             // 
             this.DelayedOutLink.AutoSize = true;
-            this.DelayedOutLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.DelayedOutLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.DelayedOutLink.Location = new Point(90, 236);
             this.DelayedOutLink.Name = "DelayedOutLink";
             this.DelayedOutLink.Size = new Size(84, 15);
@@ -1461,7 +1461,7 @@ namespace LogParsingGUI
             this.MsgPendingBox.Controls.Add(this.MsgPending_inputVal);
             this.MsgPendingBox.Controls.Add(this.MsgPending_inputBrowse);
             this.MsgPendingBox.Controls.Add(this.MsgPending_uVal);
-            this.MsgPendingBox.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.MsgPendingBox.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.MsgPendingBox.Location = new Point(55, 18);
             this.MsgPendingBox.Name = "MsgPendingBox";
             this.MsgPendingBox.Size = new Size(642, 149);
@@ -1527,7 +1527,7 @@ namespace LogParsingGUI
             // MsgPending_uVal
             // 
             this.MsgPending_uVal.Enabled = false;
-            this.MsgPending_uVal.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.MsgPending_uVal.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.MsgPending_uVal.Location = new Point(172, 69);
             this.MsgPending_uVal.Name = "MsgPending_uVal";
             this.MsgPending_uVal.Size = new Size(403, 21);
@@ -1591,7 +1591,7 @@ namespace LogParsingGUI
             // MsgPendingInLink
             // 
             this.MsgPendingInLink.AutoSize = true;
-            this.MsgPendingInLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.MsgPendingInLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.MsgPendingInLink.Location = new Point(99, 188);
             this.MsgPendingInLink.Name = "MsgPendingInLink";
             this.MsgPendingInLink.Size = new Size(75, 15);
@@ -1603,7 +1603,7 @@ namespace LogParsingGUI
             // MsgPendingOutLink
             // 
             this.MsgPendingOutLink.AutoSize = true;
-            this.MsgPendingOutLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.MsgPendingOutLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.MsgPendingOutLink.Location = new Point(99, 228);
             this.MsgPendingOutLink.Name = "MsgPendingOutLink";
             this.MsgPendingOutLink.Size = new Size(84, 15);
@@ -1693,7 +1693,7 @@ namespace LogParsingGUI
             this.HistStats.Controls.Add(this.HistStats_OL);
             this.HistStats.Controls.Add(this.HistStatsLBrowse);
             this.HistStats.Controls.Add(this.HistStats_L);
-            this.HistStats.Font = new Font("Microsoft Sans Serif", 8F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.HistStats.Font = new Font("Microsoft Sans Serif", 8F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.HistStats.Location = new Point(4, 24);
             this.HistStats.Name = "HistStats";
             this.HistStats.Padding = new Padding(3);
@@ -1711,7 +1711,7 @@ namespace LogParsingGUI
             this.HistStatsBox.Controls.Add(this.HistStats_inputVal);
             this.HistStatsBox.Controls.Add(this.HistStats_inputBrowse);
             this.HistStatsBox.Controls.Add(this.HistStats_uVal);
-            this.HistStatsBox.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.HistStatsBox.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.HistStatsBox.Location = new Point(63, 21);
             this.HistStatsBox.Name = "HistStatsBox";
             this.HistStatsBox.Size = new Size(630, 149);
@@ -1777,7 +1777,7 @@ namespace LogParsingGUI
             // HistStats_uVal
             // 
             this.HistStats_uVal.Enabled = false;
-            this.HistStats_uVal.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.HistStats_uVal.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.HistStats_uVal.Location = new Point(160, 69);
             this.HistStats_uVal.Name = "HistStats_uVal";
             this.HistStats_uVal.Size = new Size(403, 21);
@@ -1787,7 +1787,7 @@ namespace LogParsingGUI
             // HistStats_user
             // 
             this.HistStats_user.AutoSize = true;
-            this.HistStats_user.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.HistStats_user.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.HistStats_user.Location = new Point(223, 279);
             this.HistStats_user.Name = "HistStats_user";
             this.HistStats_user.Size = new Size(179, 19);
@@ -1799,7 +1799,7 @@ namespace LogParsingGUI
             // HistStatsWarn
             // 
             this.HistStatsWarn.AutoSize = true;
-            this.HistStatsWarn.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.HistStatsWarn.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.HistStatsWarn.ForeColor = SystemColors.ControlText;
             this.HistStatsWarn.Location = new Point(96, 478);
             this.HistStatsWarn.Name = "HistStatsWarn";
@@ -1809,7 +1809,7 @@ namespace LogParsingGUI
             // 
             // HistStatsClear
             // 
-            this.HistStatsClear.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.HistStatsClear.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.HistStatsClear.Location = new Point(590, 474);
             this.HistStatsClear.Name = "HistStatsClear";
             this.HistStatsClear.Size = new Size(78, 23);
@@ -1821,7 +1821,7 @@ namespace LogParsingGUI
             // HistStatsInLink
             // 
             this.HistStatsInLink.AutoSize = true;
-            this.HistStatsInLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.HistStatsInLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.HistStatsInLink.Location = new Point(96, 199);
             this.HistStatsInLink.Name = "HistStatsInLink";
             this.HistStatsInLink.Size = new Size(75, 15);
@@ -1833,7 +1833,7 @@ namespace LogParsingGUI
             // HistStatsOutLink
             // 
             this.HistStatsOutLink.AutoSize = true;
-            this.HistStatsOutLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.HistStatsOutLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.HistStatsOutLink.Location = new Point(96, 239);
             this.HistStatsOutLink.Name = "HistStatsOutLink";
             this.HistStatsOutLink.Size = new Size(84, 15);
@@ -1915,7 +1915,7 @@ namespace LogParsingGUI
             // ThreadAnalType
             // 
             this.ThreadAnalType.AutoSize = true;
-            this.ThreadAnalType.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.ThreadAnalType.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.ThreadAnalType.Location = new Point(89, 114);
             this.ThreadAnalType.Name = "ThreadAnalType";
             this.ThreadAnalType.Size = new Size(121, 15);
@@ -1934,7 +1934,7 @@ namespace LogParsingGUI
             // 
             // ThreadAnalClear
             // 
-            this.ThreadAnalClear.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.ThreadAnalClear.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.ThreadAnalClear.Location = new Point(583, 474);
             this.ThreadAnalClear.Name = "ThreadAnalClear";
             this.ThreadAnalClear.Size = new Size(78, 23);
@@ -1946,7 +1946,7 @@ namespace LogParsingGUI
             // ThreadAnalInLink
             // 
             this.ThreadAnalInLink.AutoSize = true;
-            this.ThreadAnalInLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.ThreadAnalInLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.ThreadAnalInLink.Location = new Point(89, 34);
             this.ThreadAnalInLink.Name = "ThreadAnalInLink";
             this.ThreadAnalInLink.Size = new Size(75, 15);
@@ -1958,7 +1958,7 @@ namespace LogParsingGUI
             // ThreadAnalOutLink
             // 
             this.ThreadAnalOutLink.AutoSize = true;
-            this.ThreadAnalOutLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.ThreadAnalOutLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.ThreadAnalOutLink.Location = new Point(89, 74);
             this.ThreadAnalOutLink.Name = "ThreadAnalOutLink";
             this.ThreadAnalOutLink.Size = new Size(84, 15);
@@ -2010,7 +2010,7 @@ namespace LogParsingGUI
             // ThreadAnal_NoFP
             // 
             this.ThreadAnal_NoFP.AutoSize = true;
-            this.ThreadAnal_NoFP.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.ThreadAnal_NoFP.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.ThreadAnal_NoFP.Location = new Point(216, 154);
             this.ThreadAnal_NoFP.Name = "ThreadAnal_NoFP";
             this.ThreadAnal_NoFP.Size = new Size(182, 19);
@@ -2115,7 +2115,7 @@ namespace LogParsingGUI
             // Usage_uVal
             // 
             this.Usage_uVal.Enabled = false;
-            this.Usage_uVal.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.Usage_uVal.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.Usage_uVal.Location = new Point(169, 69);
             this.Usage_uVal.Name = "Usage_uVal";
             this.Usage_uVal.Size = new Size(403, 21);
@@ -2167,7 +2167,7 @@ namespace LogParsingGUI
             // UsageInLink
             // 
             this.UsageInLink.AutoSize = true;
-            this.UsageInLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.UsageInLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.UsageInLink.Location = new Point(95, 198);
             this.UsageInLink.Name = "UsageInLink";
             this.UsageInLink.Size = new Size(75, 15);
@@ -2179,7 +2179,7 @@ namespace LogParsingGUI
             // UsageOutLink
             // 
             this.UsageOutLink.AutoSize = true;
-            this.UsageOutLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.UsageOutLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.UsageOutLink.Location = new Point(95, 238);
             this.UsageOutLink.Name = "UsageOutLink";
             this.UsageOutLink.Size = new Size(84, 15);
@@ -2282,7 +2282,7 @@ namespace LogParsingGUI
             // UserActInLink
             // 
             this.UserActInLink.AutoSize = true;
-            this.UserActInLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.UserActInLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.UserActInLink.Location = new Point(108, 40);
             this.UserActInLink.Name = "UserActInLink";
             this.UserActInLink.Size = new Size(75, 15);
@@ -2294,7 +2294,7 @@ namespace LogParsingGUI
             // UserActOutLink
             // 
             this.UserActOutLink.AutoSize = true;
-            this.UserActOutLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.UserActOutLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.UserActOutLink.Location = new Point(108, 80);
             this.UserActOutLink.Name = "UserActOutLink";
             this.UserActOutLink.Size = new Size(84, 15);
@@ -2391,7 +2391,7 @@ namespace LogParsingGUI
             this.MapiCdoBox.Controls.Add(this.MapiCdo_inputVal);
             this.MapiCdoBox.Controls.Add(this.MapiCdo_inputBrowse);
             this.MapiCdoBox.Controls.Add(this.MapiCdo_uVal);
-            this.MapiCdoBox.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.MapiCdoBox.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.MapiCdoBox.Location = new Point(48, 21);
             this.MapiCdoBox.Name = "MapiCdoBox";
             this.MapiCdoBox.Size = new Size(642, 149);
@@ -2457,7 +2457,7 @@ namespace LogParsingGUI
             // MapiCdo_uVal
             // 
             this.MapiCdo_uVal.Enabled = false;
-            this.MapiCdo_uVal.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.MapiCdo_uVal.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.MapiCdo_uVal.Location = new Point(172, 69);
             this.MapiCdo_uVal.Name = "MapiCdo_uVal";
             this.MapiCdo_uVal.Size = new Size(403, 21);
@@ -2509,7 +2509,7 @@ namespace LogParsingGUI
             // MapiCdoInLink
             // 
             this.MapiCdoInLink.AutoSize = true;
-            this.MapiCdoInLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.MapiCdoInLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.MapiCdoInLink.Location = new Point(93, 195);
             this.MapiCdoInLink.Name = "MapiCdoInLink";
             this.MapiCdoInLink.Size = new Size(75, 15);
@@ -2521,7 +2521,7 @@ namespace LogParsingGUI
             // MapiCdoOutLink
             // 
             this.MapiCdoOutLink.AutoSize = true;
-            this.MapiCdoOutLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.MapiCdoOutLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.MapiCdoOutLink.Location = new Point(93, 235);
             this.MapiCdoOutLink.Name = "MapiCdoOutLink";
             this.MapiCdoOutLink.Size = new Size(84, 15);
@@ -2726,7 +2726,7 @@ namespace LogParsingGUI
             // MdsServicesInLink
             // 
             this.MdsServicesInLink.AutoSize = true;
-            this.MdsServicesInLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.MdsServicesInLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.MdsServicesInLink.Location = new Point(98, 33);
             this.MdsServicesInLink.Name = "MdsServicesInLink";
             this.MdsServicesInLink.Size = new Size(75, 15);
@@ -2738,7 +2738,7 @@ namespace LogParsingGUI
             // MdsServicesOutLink
             // 
             this.MdsServicesOutLink.AutoSize = true;
-            this.MdsServicesOutLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.MdsServicesOutLink.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.MdsServicesOutLink.Location = new Point(98, 73);
             this.MdsServicesOutLink.Name = "MdsServicesOutLink";
             this.MdsServicesOutLink.Size = new Size(84, 15);
@@ -2808,7 +2808,7 @@ namespace LogParsingGUI
             this.tempTabControl.Controls.Add(this.MapiCdo);
             this.tempTabControl.Controls.Add(this.MdsServices);
             this.tempTabControl.Controls.Add(this.tabPage3);
-            this.tempTabControl.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.tempTabControl.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.tempTabControl.Location = new Point(40, 561);
             this.tempTabControl.Name = "tempTabControl";
             this.tempTabControl.SelectedIndex = 0;
@@ -2828,7 +2828,7 @@ namespace LogParsingGUI
             // ViewButton
             // 
             this.ViewButton.Enabled = false;
-            this.ViewButton.Font = new Font("Microsoft Sans Serif", 10F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.ViewButton.Font = new Font("Microsoft Sans Serif", 10F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.ViewButton.Location = new Point(454, 573);
             this.ViewButton.Name = "ViewButton";
             this.ViewButton.Size = new Size(117, 26);
@@ -2840,7 +2840,7 @@ namespace LogParsingGUI
             // CancelButton
             // 
             this.CancelButton.Enabled = false;
-            this.CancelButton.Font = new Font("Microsoft Sans Serif", 10F, FontStyle.Regular, GraphicsUnit.Point, byte.Parse("0"));
+            this.CancelButton.Font = new Font("Microsoft Sans Serif", 10F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.CancelButton.Location = new Point(355, 573);
             this.CancelButton.Name = "CancelButton";
             this.CancelButton.Size = new Size(65, 26);
