@@ -722,12 +722,12 @@ namespace LogParsingGUI
                         processCaller.Failed += new ThreadExceptionEventHandler(processCaller_Failed);
                     }
                     ToolsTabs.SelectTab("console");
-                    if (firstRunCmd == true)
+                    if (cmdRunBefore == true)
                     {
                         consoleBox.AppendText(Environment.NewLine);
                     }
                     consoleBox.AppendText(exe + " " + arg + Environment.NewLine);
-                    firstRunCmd = true;
+                    cmdRunBefore = true;
                 }
             }
             // Tool runs start only if the executable file exists. id 2 starts without that check,
@@ -741,12 +741,12 @@ namespace LogParsingGUI
                 if (!(File.Exists(exe)))
                 {
                     ToolsTabs.SelectTab(console);
-                    if (firstRunCmd == true)
+                    if (cmdRunBefore == true)
                     {
                         consoleBox.AppendText(Environment.NewLine);
                     }
                     consoleBox.AppendText("Error: " + exe + " does not exist." + Environment.NewLine + Environment.NewLine);
-                    firstRunCmd = true;
+                    cmdRunBefore = true;
                 }
             }
 

@@ -19,7 +19,7 @@ namespace LogParsingGUI
 		private IntPtr tempTabControlHandle;
 		private IntPtr ToolsTabsHandle;
 		private Boolean ConfigChange;
-		private Boolean firstRunCmd;
+		private Boolean cmdRunBefore;
 		private Control CurrTabCtrl;
 		private String OutReportsPath = "";
 		private String defaultPath = "";
@@ -458,9 +458,9 @@ namespace LogParsingGUI
                 // pages are walked separately.
                 if (tab == Calendar)
                 {
-                    foreach (TabPage browser in CalTabControl.Controls)
+                    foreach (TabPage calPage in CalTabControl.Controls)
                     {
-                        foreach (Control ctrl in browser.Controls)
+                        foreach (Control ctrl in calPage.Controls)
                         {
                             defaultEntries_TextBox(ctrl);
                         }
