@@ -190,8 +190,6 @@ namespace LogParsingGUI
             if (pathname == "")
                 pathname = parentForm.DefaultPath;
 
-            string command = pathname;
-
             try
             {
                 // Explorer is waited on in a background thread, so the dialog stays responsive and
@@ -199,7 +197,7 @@ namespace LogParsingGUI
                 Thread explorerThread = new Thread(new ParameterizedThreadStart(ExecuteCommandSync));
                 explorerThread.IsBackground = true; 
                 explorerThread.Priority = ThreadPriority.AboveNormal; 
-                explorerThread.Start(command);
+                explorerThread.Start(pathname);
             }
             catch (System.Threading.ThreadStartException e){
                 Console.WriteLine(e.StackTrace);
