@@ -190,16 +190,14 @@ namespace LogParsingGUI
             if (pathname == "")
                 pathname = parentForm.DefaultPath;
 
-            string command = pathname;
-
             try
             {
                 // Explorer is waited on in a background thread, so the dialog stays responsive and
                 // the thread does not keep the app alive on exit.
-                Thread abc = new Thread(new ParameterizedThreadStart(ExecuteCommandSync));
-                abc.IsBackground = true; 
-                abc.Priority = ThreadPriority.AboveNormal; 
-                abc.Start(command);
+                Thread explorerThread = new Thread(new ParameterizedThreadStart(ExecuteCommandSync));
+                explorerThread.IsBackground = true; 
+                explorerThread.Priority = ThreadPriority.AboveNormal; 
+                explorerThread.Start(pathname);
             }
             catch (System.Threading.ThreadStartException e){
                 Console.WriteLine(e.StackTrace);

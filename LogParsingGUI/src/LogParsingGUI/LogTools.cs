@@ -16,14 +16,14 @@ namespace LogParsingGUI
 	{
 		private ProcessCaller processCaller;
 		private String Currtab = "MsgFlow";
-		private IntPtr tempH;
-		private IntPtr ToolsTabsH;
+		private IntPtr tempTabControlHandle;
+		private IntPtr ToolsTabsHandle;
 		private Boolean ConfigChange;
-		private Boolean firstRunCmd;
+		private Boolean cmdRunBefore;
 		private Control CurrTabCtrl;
 		private String OutReportsPath = "";
 		private String defaultPath = "";
-		private object[] time = new object[1431];
+		private object[] frequencyMinutes = new object[1431];
 		private Configuration config;
 		private AboutToolDes toolDesBox;
 		private String warning;
@@ -276,18 +276,18 @@ namespace LogParsingGUI
 			CurrTabCtrl = this.MsgFlow;
 			// Reading Handle forces the native window of tempTabControl to be created now, so
 			// pages can be moved into it later even though it is never shown.
-			tempH = tempTabControl.Handle;
+			tempTabControlHandle = tempTabControl.Handle;
 			warning = "Note: This tool can only be run when Microsoft® Exchange has been selected.";
 			Calwarning = "Note: This tool can only be run when Microsoft® Exchange or IBM® Lotus® Domino® has been selected.";
 			// Same for ToolsTabs: its handle exists before any page is removed from it or added
 			// back.
-			ToolsTabsH = ToolsTabs.Handle;
+			ToolsTabsHandle = ToolsTabs.Handle;
 
 			// Fills the Usage_t list with the values 10 through 1440 (index 0 holds 10, index 1430
 			// holds 1440).
 			for (int i = 0; i < 1431; i++)
 			{
-				time[i] = i + 10;
+				frequencyMinutes[i] = i + 10;
 			}
 
 			// initialize the UAC registry path check box
@@ -307,7 +307,7 @@ namespace LogParsingGUI
 			Usage_t.Items.Clear();
 			// The list is filled before LoadConfig, so a saved Usage_t text is applied to a combo
 			// box that already has its items.
-			Usage_t.Items.AddRange(time);
+			Usage_t.Items.AddRange(frequencyMinutes);
 
 			msg = new MsgPlatform();
 			acr = new Acronyms();
@@ -390,7 +390,7 @@ namespace LogParsingGUI
                             foreach (Control childchildctrl in ctrl.Controls)
                             {
                                 if (childchildctrl is TextBox && childchildctrl.Name.StartsWith(childctrl.Name)
-                                    && ((TextBox)childchildctrl).Text.Equals(""))
+                                    && childchildctrl.Text.Equals(""))
                                 {
                                     // No early exit: one empty required box is enough to keep Run
                                     // disabled.
@@ -458,9 +458,9 @@ namespace LogParsingGUI
                 // pages are walked separately.
                 if (tab == Calendar)
                 {
-                    foreach (TabPage browser in CalTabControl.Controls)
+                    foreach (TabPage calPage in CalTabControl.Controls)
                     {
-                        foreach (Control ctrl in browser.Controls)
+                        foreach (Control ctrl in calPage.Controls)
                         {
                             defaultEntries_TextBox(ctrl);
                         }
@@ -691,7 +691,7 @@ namespace LogParsingGUI
                     {
                         // Only user-edited boxes (WindowText color) are saved, so grayed defaults
                         // never get written. Boxes ending in "Val" are left to SaveGroupBox.
-                        if (((TextBox)childctrl).ForeColor.Equals(System.Drawing.SystemColors.WindowText)
+                        if (childctrl.ForeColor.Equals(System.Drawing.SystemColors.WindowText)
                             && !childctrl.Name.EndsWith("Val"))
                         {
                             // Settings[name] gives null for a key that is not in the file, so the
@@ -789,7 +789,7 @@ namespace LogParsingGUI
                             // is stored under "MsgFlow_u". Text boxes in the group are saved
                             // whatever their color.
                             String ctrlname = childctrl.Name.Substring(0, childctrl.Name.Length - 3);
-                            config.AppSettings.Settings[ctrlname].Value = ((TextBox)childctrl).Text;
+                            config.AppSettings.Settings[ctrlname].Value = childctrl.Text;
                             config.Save(ConfigurationSaveMode.Modified);
 				            System.Configuration.ConfigurationManager.RefreshSection("appSettings");
                         }

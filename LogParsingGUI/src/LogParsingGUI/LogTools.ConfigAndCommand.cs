@@ -138,19 +138,18 @@ namespace LogParsingGUI
                 {
                     // The stored "<tab>_uacct" value is split on spaces, and its first word picks
                     // the radio button whose name ends with it. A missing key makes Split throw.
-                    string[] tempA = ConfigurationSettings.AppSettings[tab.Name + "_uacct"].Split(' ');
+                    string[] uacct = ConfigurationSettings.AppSettings[tab.Name + "_uacct"].Split(' ');
 
                     foreach (Control j in i.Controls)
                     {
-                        if (j is RadioButton && j.Name.EndsWith(tempA[0])) (j as RadioButton).Checked = true;
+                        if (j is RadioButton && j.Name.EndsWith(uacct[0])) (j as RadioButton).Checked = true;
                         if (j is TextBox)
                         {
                             // Text box names here carry a three-character suffix beyond their
                             // settings key. That suffix is cut off to find the key, so a name
                             // shorter than three characters throws.
                             string optText = j.Name.Substring(0, j.Name.Length - 3);
-                            TextBox tb = j as TextBox;
-                            tb.Text = ConfigurationSettings.AppSettings[optText];
+                            j.Text = ConfigurationSettings.AppSettings[optText];
                         }
                     }
                 }
@@ -346,11 +345,10 @@ namespace LogParsingGUI
             if (subctrl is TextBox)
             {
                 TextBox subctrlTextBox = subctrl as TextBox;
-                string[] a = new string[2];
                 // Control names are split on '_' and the second part is taken as the option
                 // letter. For example, "Usage_OL" gives "-OL". A name without '_' would make a[1]
                 // throw.
-                a = subctrl.Name.Split('_');
+                string[] a = subctrl.Name.Split('_');
                 if (subctrlTextBox.Text != "")
                 {
                     command += (@"-" + a[1] + @" """ + subctrl.Text.Trim() + @""" ");
@@ -415,8 +413,7 @@ namespace LogParsingGUI
             bool freqCheck = false;
             if (subctrl is RadioButton && (subctrl as RadioButton).Checked)
             {
-                string[] a = new string[2];
-                a = subctrl.Name.Split('_');
+                string[] a = subctrl.Name.Split('_');
                 if (a[1] == "push" || a[1] == "pull")
                 {
                     command += (@"-type " + a[1] + @" ");
@@ -469,8 +466,7 @@ namespace LogParsingGUI
                 CheckBox subctrlCheck = subctrl as CheckBox;
                 if (subctrlCheck.Checked)
                 {
-                    string[] a = new string[2];
-                    a = subctrl.Name.Split('_');
+                    string[] a = subctrl.Name.Split('_');
                     if (a[1] == "freq")
                     {
                         freqCheck = true;
@@ -531,11 +527,11 @@ namespace LogParsingGUI
                     }
                     else
                     {
-                        string temp = MsgFlow_startdate.Text.Replace("-", "");
+                        string startDate = MsgFlow_startdate.Text.Replace("-", "");
                         // The picker text has its dashes removed and its first character dropped
-                        // before it becomes the -multiday start value. For example, a text of
-                        // "x2024-01-05" becomes "x20240105" and then "20240105".
-                        command += @"-multiday " + temp.Substring(1);
+                        // before it becomes the -multiday start value. The format starts with a
+                        // space, so a text of " 2024-01-05" becomes " 20240105" and then "20240105".
+                        command += @"-multiday " + startDate.Substring(1);
 
                     }
                 }
@@ -555,8 +551,8 @@ namespace LogParsingGUI
                     {
                         command += "-multiday 19700101";
                     }
-                    string temp = MsgFlow_enddate.Text.Replace("-", "");
-                    command += (@"-" + temp.Substring(1) + @" ");
+                    string endDate = MsgFlow_enddate.Text.Replace("-", "");
+                    command += (@"-" + endDate.Substring(1) + @" ");
 
                 }
                 if (MsgFlow_dateformatCheck.Checked)
@@ -624,18 +620,18 @@ namespace LogParsingGUI
                 }
                 if (i is GroupBox && i.Name == "debugBox")
                 {
-                    string tempString = "";
+                    string debugFile = "";
                     bool debugcheck = false;
                     foreach (Control j in i.Controls)
                     {
                         if (j is TextBox)
-                            tempString = j.Text.Trim();
+                            debugFile = j.Text.Trim();
                         if (j is CheckBox)
                             debugcheck = (j as CheckBox).Checked;
                     }
                     // -debug is added only when the debug checkbox is ticked. The text box value
                     // is sent even if it is empty.
-                    if (debugcheck) command += "-debug \"" + tempString + "\" ";
+                    if (debugcheck) command += "-debug \"" + debugFile + "\" ";
                 }
 
             }
@@ -726,12 +722,12 @@ namespace LogParsingGUI
                         processCaller.Failed += new ThreadExceptionEventHandler(processCaller_Failed);
                     }
                     ToolsTabs.SelectTab("console");
-                    if (firstRunCmd == true)
+                    if (cmdRunBefore == true)
                     {
                         consoleBox.AppendText(Environment.NewLine);
                     }
                     consoleBox.AppendText(exe + " " + arg + Environment.NewLine);
-                    firstRunCmd = true;
+                    cmdRunBefore = true;
                 }
             }
             // Tool runs start only if the executable file exists. id 2 starts without that check,
@@ -745,12 +741,12 @@ namespace LogParsingGUI
                 if (!(File.Exists(exe)))
                 {
                     ToolsTabs.SelectTab(console);
-                    if (firstRunCmd == true)
+                    if (cmdRunBefore == true)
                     {
                         consoleBox.AppendText(Environment.NewLine);
                     }
                     consoleBox.AppendText("Error: " + exe + " does not exist." + Environment.NewLine + Environment.NewLine);
-                    firstRunCmd = true;
+                    cmdRunBefore = true;
                 }
             }
 
@@ -963,62 +959,62 @@ namespace LogParsingGUI
 
         private void DelayedLBrowse_Click(object sender, EventArgs e)
         {
-            string temp = FolderBrowse(Delayed_L);
-            Delayed_L.Text = temp;
+            string path = FolderBrowse(Delayed_L);
+            Delayed_L.Text = path;
         }
 
         private void DelayedOLBrowse_Click(object sender, EventArgs e)
         {
-            string temp = FolderBrowse(Delayed_OL);
-            Delayed_OL.Text = temp;
+            string path = FolderBrowse(Delayed_OL);
+            Delayed_OL.Text = path;
         }
 
         private void MapiCdoLBrowse_Click(object sender, EventArgs e)
         {
-            string temp = FolderBrowse(MapiCdo_L);
-            MapiCdo_L.Text = temp;
+            string path = FolderBrowse(MapiCdo_L);
+            MapiCdo_L.Text = path;
         }
 
         private void MapiCdoOLBrowse_Click(object sender, EventArgs e)
         {
-            string temp = FolderBrowse(MapiCdo_OL);
-            MapiCdo_OL.Text = temp;
+            string path = FolderBrowse(MapiCdo_OL);
+            MapiCdo_OL.Text = path;
         }
 
         private void UsageLBrowse_Click(object sender, EventArgs e)
         {
-            string temp = FolderBrowse(Usage_L);
-            Usage_L.Text = temp;
+            string path = FolderBrowse(Usage_L);
+            Usage_L.Text = path;
         }
 
         private void UsageOLBrowse_Click(object sender, EventArgs e)
         {
-            string temp = FolderBrowse(Usage_OL);
-            Usage_OL.Text = temp;
+            string path = FolderBrowse(Usage_OL);
+            Usage_OL.Text = path;
         }
 
         private void MsgFlowLBrowse_Click(object sender, EventArgs e)
         {
-            string temp = FolderBrowse(MsgFlow_L);
-            MsgFlow_L.Text = temp;
+            string path = FolderBrowse(MsgFlow_L);
+            MsgFlow_L.Text = path;
         }
 
         private void MsgFlowOLBrowse_Click(object sender, EventArgs e)
         {
-            string temp = FolderBrowse(MsgFlow_OL);
-            MsgFlow_OL.Text = temp;
+            string path = FolderBrowse(MsgFlow_OL);
+            MsgFlow_OL.Text = path;
         }
 
         private void MdsServicesLBrowse_Click(object sender, EventArgs e)
         {
-            string temp = FolderBrowse(MdsServices_L);
-            MdsServices_L.Text = temp;
+            string path = FolderBrowse(MdsServices_L);
+            MdsServices_L.Text = path;
         }
 
         private void MdsServicesOLBrowse_Click(object sender, EventArgs e)
         {
-            string temp = FolderBrowse(MdsServices_OL);
-            MdsServices_OL.Text = temp;
+            string path = FolderBrowse(MdsServices_OL);
+            MdsServices_OL.Text = path;
         }
 
 
