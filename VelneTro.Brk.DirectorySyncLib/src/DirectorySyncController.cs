@@ -126,13 +126,13 @@ namespace VelneTro.Brk.DirectorySyncLib
             {
                 Logger.Info("Getting BlackBerry groups from {0} domains", bbDomains.Count);
 
-                //get bbgroupnames per domain
-                var bbNamesPerDomain = bbDomains.GetGroupNamesWithDomins();
+                //get the domains of each bbgroupname
+                var domainsPerGroupName = bbDomains.GetGroupNamesWithDomins();
 
                 groupList = new List<BBGroupInfo>();
 
                 //convert the dictionary to the list of BBGroupInfo
-                foreach (var pair in bbNamesPerDomain)
+                foreach (var pair in domainsPerGroupName)
                 {
                     foreach (var domainName in pair.Value)
                     {
