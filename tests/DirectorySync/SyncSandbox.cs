@@ -12,7 +12,7 @@ namespace Program.Tests.DirectorySync
     /// <summary>
     /// The DirectorySync library run as the program runs it, against both stand-ins: the server
     /// stand-in (stubs/BwsServer) on a free port with its shipped seed, and the directory stand-in on
-    /// its sample directory. The program's App.config (004) is copied, pointed at that port and edited
+    /// its sample directory. The program's App.config (VelneTro.Brk.DirectorySyncGUI) is copied, pointed at that port and edited
     /// per test; each controller lives in an AppDomain whose configuration file is that copy, as the
     /// program's exe config is, so every controller reads the file afresh.
     /// </summary>
