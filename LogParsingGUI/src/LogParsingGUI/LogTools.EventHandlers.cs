@@ -227,6 +227,8 @@ namespace LogParsingGUI
         private void MsgPlatform_Click(object sender, EventArgs e)
         {
             msg.ShowDialog();
+            // Whether the tool shown is one that can only be run with Exchange.
+            bool exchangeToolShown = Currtab == "Delayed" || Currtab == "MapiCdo" || Currtab == "UserAct";
             if(!msg.getExchangeSelect())
             {
                 
@@ -242,7 +244,7 @@ namespace LogParsingGUI
 
                 // The run button is only turned off when the tool being disabled is the one
                 // currently shown.
-                if (Currtab == "Delayed" || Currtab == "MapiCdo" || Currtab == "UserAct")
+                if (exchangeToolShown)
                 {
                     RunButton.Enabled = false;
                 }
@@ -271,7 +273,7 @@ namespace LogParsingGUI
                  // The run button is turned on for every tool when either platform is selected,
                  // except a tool that needs Exchange when Exchange is not selected; the Exchange
                  // block below then calls RunButtonEnable, which may correct it for the current tab.
-                 RunButton.Enabled = msg.getExchangeSelect() || !(Currtab == "Delayed" || Currtab == "MapiCdo" || Currtab == "UserAct");
+                 RunButton.Enabled = msg.getExchangeSelect() || !exchangeToolShown;
 
 
             }
