@@ -930,7 +930,9 @@ namespace LogParsingGUI
                 }
 
             }
-            if (dlg.ShowDialog() == DialogResult.OK)
+            DialogResult result = dlg.ShowDialog();
+            dlg.Dispose();
+            if (result == DialogResult.OK)
             {
                 return dlg.SelectedPath;
             }
@@ -945,7 +947,9 @@ namespace LogParsingGUI
         {
 
             OpenFileDialog dlg = new OpenFileDialog();
-            if (dlg.ShowDialog() == DialogResult.OK)
+            DialogResult result = dlg.ShowDialog();
+            dlg.Dispose();
+            if (result == DialogResult.OK)
             {
                 return dlg.FileName;
             }
